@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -46,22 +45,16 @@ public class PartTests
     public void AnalyticsDropsEventsUntilAnInstanceHasWoken()
     {
         CyteraAnalytics.isInitDone = false;
-        var log = new StringWriter();
-        TextWriter error = Console.Error;
-        Console.SetError(log);
-        try
+        using (var log = new LogCapture())
         {
             CyteraAnalytics.LogEvent("early", new List<DMOParams>());
-            Assert.Contains("Init is not done", log.ToString());
-
-            new GameObject("Analytics").AddComponent<CyteraAnalytics>().UnityFastInvoke_Awake();
-            log.GetStringBuilder().Clear();
-            CyteraAnalytics.LogEvent("late", new List<DMOParams> { new DMOParams("k", "v") });
-            Assert.Equal("", log.ToString());
+            Assert.Contains("Init is not done", log.Text);
         }
-        finally
+        new GameObject("Analytics").AddComponent<CyteraAnalytics>().UnityFastInvoke_Awake();
+        using (var log = new LogCapture())
         {
-            Console.SetError(error);
+            CyteraAnalytics.LogEvent("late", new List<DMOParams> { new DMOParams("k", "v") });
+            Assert.Equal("", log.Text);
         }
     }
 

@@ -84,4 +84,74 @@ namespace WinRTBridge
         internal static string[] functionStrings = { "Update", "LateUpdate", "OnGUI", "FixedUpdate", "Start", "Awake" };
     }
    
+
+    /// <summary>
+    /// One class wrapper per type, and every method the engine has asked for under its index.
+    /// </summary>
+    public static class TypeInformation
+    {
+        static readonly Dictionary<Type, ScriptingClassWrapper> classWrappers = new Dictionary<Type, ScriptingClassWrapper>();
+        static readonly List<ScriptingMethodWrapper> methods = new List<ScriptingMethodWrapper>();
+        static readonly Dictionary<MethodInfo, int> methodIndices = new Dictionary<MethodInfo, int>();
+
+        public static IScriptingClassWrapper GetClassWrapperFromType(Type type)
+        {
+            ScriptingClassWrapper wrapper;
+            if (!classWrappers.TryGetValue(type, out wrapper))
+            {
+                wrapper = new ScriptingClassWrapper(type);
+                classWrappers.Add(type, wrapper);
+            }
+            return wrapper;
+        }
+
+        /// <summary>
+        /// The indices of the class's methods, its base classes' included, so a script's private
+        /// callbacks are found wherever they are declared.
+        /// </summary>
+        public static IList<int> GetMethods(IScriptingClassWrapper classWrapper)
+        {
+            ScriptingClassWrapper wrapper = (ScriptingClassWrapper)classWrapper;
+            if (wrapper.cachedAllMethods == null)
+            {
+                var indices = new List<int>();
+                for (Type type = wrapper.type; type != null; type = type.GetTypeInfo().BaseType)
+                    foreach (MethodInfo method in type.GetTypeInfo().DeclaredMethods)
+                        indices.Add(GetMethodIndex(method));
+                wrapper.cachedAllMethods = indices;
+            }
+            return wrapper.cachedAllMethods;
+        }
+
+        public static IList<int> GetMethodsByName(IScriptingClassWrapper classWrapper, string name)
+        {
+            ScriptingClassWrapper wrapper = (ScriptingClassWrapper)classWrapper;
+            IList<int> indices;
+            if (!wrapper.cachedMethodsByName.TryGetValue(name, out indices))
+            {
+                indices = GetMethods(wrapper).Where(index => methods[index].methodInfo.Name == name).ToList();
+                wrapper.cachedMethodsByName.Add(name, indices);
+            }
+            return indices;
+        }
+
+        public static ScriptingMethodWrapper GetScriptingMethodWrapper(int index)
+        {
+            if (index < 0 || index >= methods.Count)
+                return null;
+            return methods[index];
+        }
+
+        static int GetMethodIndex(MethodInfo method)
+        {
+            int index;
+            if (!methodIndices.TryGetValue(method, out index))
+            {
+                index = methods.Count;
+                methods.Add(new ScriptingMethodWrapper(method));
+                methodIndices.Add(method, index);
+            }
+            return index;
+        }
+    }
 }
