@@ -25,11 +25,11 @@ namespace UnityEngineProxy
 			}
 		
 			
-			// A null self becomes IntPtr.Zero, so the native function receives a zero handle and
+			// A null self becomes 0, so the native function receives a zero handle and
 			// nothing is thrown here. A non-null self that is not a UnityEngine.Object throws
 			// InvalidCastException before any native call. The float is passed through with no
 			// range check, so NaN, negative or zero values reach the native side unchanged.
-			SkinnedCloth_Set_Custom_PropWorldVelocityScaleDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			SkinnedCloth_Set_Custom_PropWorldVelocityScaleDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -45,7 +45,7 @@ namespace UnityEngineProxy
 			
 			// The null-to-zero handle rule and the cast rule are the same as in the world velocity
 			// setter.
-			SkinnedCloth_Set_Custom_PropWorldAccelerationScaleDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			SkinnedCloth_Set_Custom_PropWorldAccelerationScaleDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -61,7 +61,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			ParticleSystem_Set_Custom_PropStartDelayDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			ParticleSystem_Set_Custom_PropStartDelayDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -74,7 +74,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			ParticleSystem_Set_Custom_PropTimeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			ParticleSystem_Set_Custom_PropTimeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -87,7 +87,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			ParticleSystem_Set_Custom_PropPlaybackSpeedDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			ParticleSystem_Set_Custom_PropPlaybackSpeedDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -100,7 +100,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			ParticleSystem_Set_Custom_PropEmissionRateDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			ParticleSystem_Set_Custom_PropEmissionRateDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -113,7 +113,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			ParticleSystem_Set_Custom_PropStartSpeedDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			ParticleSystem_Set_Custom_PropStartSpeedDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -126,7 +126,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			ParticleSystem_Set_Custom_PropStartSizeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			ParticleSystem_Set_Custom_PropStartSizeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -139,7 +139,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			ParticleSystem_Set_Custom_PropStartRotationDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			ParticleSystem_Set_Custom_PropStartRotationDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -152,7 +152,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			ParticleSystem_Set_Custom_PropStartLifetimeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			ParticleSystem_Set_Custom_PropStartLifetimeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -165,7 +165,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			ParticleSystem_Set_Custom_PropGravityModifierDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			ParticleSystem_Set_Custom_PropGravityModifierDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -179,7 +179,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			ParticleSystemRenderer_Set_Custom_PropLengthScaleDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			ParticleSystemRenderer_Set_Custom_PropLengthScaleDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -192,7 +192,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			ParticleSystemRenderer_Set_Custom_PropVelocityScaleDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			ParticleSystemRenderer_Set_Custom_PropVelocityScaleDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -205,7 +205,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			ParticleSystemRenderer_Set_Custom_PropCameraVelocityScaleDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			ParticleSystemRenderer_Set_Custom_PropCameraVelocityScaleDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -218,7 +218,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			ParticleSystemRenderer_Set_Custom_PropMaxParticleSizeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			ParticleSystemRenderer_Set_Custom_PropMaxParticleSizeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -232,7 +232,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			TerrainData_Set_Custom_PropWavingGrassStrengthDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			TerrainData_Set_Custom_PropWavingGrassStrengthDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -245,7 +245,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			TerrainData_Set_Custom_PropWavingGrassAmountDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			TerrainData_Set_Custom_PropWavingGrassAmountDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -258,7 +258,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			TerrainData_Set_Custom_PropWavingGrassSpeedDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			TerrainData_Set_Custom_PropWavingGrassSpeedDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -272,7 +272,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			WindZone_Set_Custom_PropRadiusDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			WindZone_Set_Custom_PropRadiusDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -285,7 +285,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			WindZone_Set_Custom_PropWindMainDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			WindZone_Set_Custom_PropWindMainDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -298,7 +298,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			WindZone_Set_Custom_PropWindTurbulenceDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			WindZone_Set_Custom_PropWindTurbulenceDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -311,7 +311,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			WindZone_Set_Custom_PropWindPulseMagnitudeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			WindZone_Set_Custom_PropWindPulseMagnitudeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -324,7 +324,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			WindZone_Set_Custom_PropWindPulseFrequencyDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			WindZone_Set_Custom_PropWindPulseFrequencyDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -340,7 +340,7 @@ namespace UnityEngineProxy
 			
 			// The value is forwarded without bounds, so a zero or negative field of view reaches
 			// the native function as given.
-			Camera_Set_Custom_PropFieldOfViewDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			Camera_Set_Custom_PropFieldOfViewDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -353,7 +353,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			Camera_Set_Custom_PropNearClipPlaneDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			Camera_Set_Custom_PropNearClipPlaneDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -366,7 +366,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			Camera_Set_Custom_PropFarClipPlaneDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			Camera_Set_Custom_PropFarClipPlaneDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -379,7 +379,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			Camera_Set_Custom_PropOrthographicSizeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			Camera_Set_Custom_PropOrthographicSizeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -392,7 +392,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			Camera_Set_Custom_PropDepthDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			Camera_Set_Custom_PropDepthDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -405,7 +405,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			Camera_Set_Custom_PropAspectDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			Camera_Set_Custom_PropAspectDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -437,9 +437,9 @@ namespace UnityEngineProxy
 			}
 		
 			
-			// A null obj sends IntPtr.Zero to the native function. t is forwarded unchanged with
+			// A null obj sends 0 to the native function. t is forwarded unchanged with
 			// no check here.
-			Object_CUSTOM_DestroyDelegate ((obj != null ? ((UnityEngine.Object)obj).m_CachedPtr : IntPtr.Zero), t);
+			Object_CUSTOM_DestroyDelegate ((obj != null ? ((UnityEngine.Object)obj).m_CachedPtr : 0), t);
 			
 		}
 		
@@ -454,7 +454,7 @@ namespace UnityEngineProxy
 			
 			// The same null-to-zero handle rule applies as in Object_CUSTOM_Destroy. A
 			// non-UnityEngine.Object argument throws InvalidCastException before the call.
-			Object_CUSTOM_DestroyObjectDelegate ((obj != null ? ((UnityEngine.Object)obj).m_CachedPtr : IntPtr.Zero), t);
+			Object_CUSTOM_DestroyObjectDelegate ((obj != null ? ((UnityEngine.Object)obj).m_CachedPtr : 0), t);
 			
 		}
 		
@@ -468,7 +468,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			Light_Set_Custom_PropIntensityDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			Light_Set_Custom_PropIntensityDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -481,7 +481,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			Light_Set_Custom_PropShadowStrengthDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			Light_Set_Custom_PropShadowStrengthDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -494,7 +494,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			Light_Set_Custom_PropShadowBiasDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			Light_Set_Custom_PropShadowBiasDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -507,7 +507,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			Light_Set_Custom_PropShadowSoftnessDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			Light_Set_Custom_PropShadowSoftnessDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -520,7 +520,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			Light_Set_Custom_PropShadowSoftnessFadeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			Light_Set_Custom_PropShadowSoftnessFadeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -533,7 +533,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			Light_Set_Custom_PropRangeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			Light_Set_Custom_PropRangeDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -546,7 +546,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			Light_Set_Custom_PropSpotAngleDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			Light_Set_Custom_PropSpotAngleDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -560,7 +560,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			WebCamTexture_Set_Custom_PropRequestedFPSDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			WebCamTexture_Set_Custom_PropRequestedFPSDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -575,7 +575,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			NavMeshAgent_Set_Custom_PropStoppingDistanceDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			NavMeshAgent_Set_Custom_PropStoppingDistanceDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -588,7 +588,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			NavMeshAgent_Set_Custom_PropBaseOffsetDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			NavMeshAgent_Set_Custom_PropBaseOffsetDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -601,7 +601,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			NavMeshAgent_Set_Custom_PropSpeedDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			NavMeshAgent_Set_Custom_PropSpeedDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -614,7 +614,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			NavMeshAgent_Set_Custom_PropAngularSpeedDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			NavMeshAgent_Set_Custom_PropAngularSpeedDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -627,7 +627,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			NavMeshAgent_Set_Custom_PropAccelerationDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			NavMeshAgent_Set_Custom_PropAccelerationDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 		
@@ -640,7 +640,7 @@ namespace UnityEngineProxy
 			}
 		
 			
-			NavMeshAgent_Set_Custom_PropRadiusDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue);
+			NavMeshAgent_Set_Custom_PropRadiusDelegate ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), paramValue);
 			
 		}
 	}

@@ -25,7 +25,7 @@ namespace UnityEngineProxy
                 // gives no protection against that. The cache check has no lock, so two threads
                 // can both resolve the same slot on first use. Both of them store a delegate for
                 // the same pointer.
-                Collider_CUSTOM_INTERNAL_get_boundsDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (137 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
+                Collider_CUSTOM_INTERNAL_get_boundsDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (137 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
             }
 
             // The object travels as a handle narrowed to Int32, not as a managed reference. The
@@ -42,7 +42,7 @@ namespace UnityEngineProxy
             {
                 if (PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate == null)
                 {
-                    PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (138 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
+                    PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (138 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
                 }
 
 
@@ -72,7 +72,7 @@ namespace UnityEngineProxy
 
             if (TerrainRenderer_Set_Custom_PropTerrainDataDelegate == null)
             {
-                TerrainRenderer_Set_Custom_PropTerrainDataDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (139 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
+                TerrainRenderer_Set_Custom_PropTerrainDataDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (139 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
             }
 
             // A null terrain data value is sent as 0. A non-null value must be a
@@ -86,7 +86,7 @@ namespace UnityEngineProxy
 
             if (TerrainRenderer_Set_Custom_PropLightmapIndexDelegate == null)
             {
-                TerrainRenderer_Set_Custom_PropLightmapIndexDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (140 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
+                TerrainRenderer_Set_Custom_PropLightmapIndexDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (140 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
             }
 
             TerrainRenderer_Set_Custom_PropLightmapIndexDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self), paramValue);
@@ -96,7 +96,7 @@ namespace UnityEngineProxy
 
             if (TerrainRenderer_CUSTOM_SetLightmapSizeDelegate == null)
             {
-                TerrainRenderer_CUSTOM_SetLightmapSizeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (141 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
+                TerrainRenderer_CUSTOM_SetLightmapSizeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (141 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
             }
 
             TerrainRenderer_CUSTOM_SetLightmapSizeDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self), lightmapSize);
@@ -106,7 +106,7 @@ namespace UnityEngineProxy
 
             if (DetailRenderer_Set_Custom_PropLightmapIndexDelegate == null)
             {
-                DetailRenderer_Set_Custom_PropLightmapIndexDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (142 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
+                DetailRenderer_Set_Custom_PropLightmapIndexDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (142 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
             }
 
             DetailRenderer_Set_Custom_PropLightmapIndexDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self), paramValue);
@@ -116,7 +116,7 @@ namespace UnityEngineProxy
 
             if (TreeRenderer_CUSTOM_InjectTreeDelegate == null)
             {
-                TreeRenderer_CUSTOM_InjectTreeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (143 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
+                TreeRenderer_CUSTOM_InjectTreeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (143 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
             }
 
             TreeRenderer_CUSTOM_InjectTreeDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self), newTree);
@@ -126,7 +126,7 @@ namespace UnityEngineProxy
 
             if (TreeRenderer_Set_Custom_PropLightmapIndexDelegate == null)
             {
-                TreeRenderer_Set_Custom_PropLightmapIndexDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (144 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
+                TreeRenderer_Set_Custom_PropLightmapIndexDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (144 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
             }
 
             TreeRenderer_Set_Custom_PropLightmapIndexDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self), paramValue);
@@ -136,7 +136,7 @@ namespace UnityEngineProxy
 
             if (AsyncOperation_Set_Custom_PropPriorityDelegate == null)
             {
-                AsyncOperation_Set_Custom_PropPriorityDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (145 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
+                AsyncOperation_Set_Custom_PropPriorityDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (145 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
             }
 
             AsyncOperation_Set_Custom_PropPriorityDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self), paramValue);
@@ -151,7 +151,7 @@ namespace UnityEngineProxy
             {
                 if (GameObject_CUSTOM_Internal_CreateGameObjectDelegate == null)
                 {
-                    GameObject_CUSTOM_Internal_CreateGameObjectDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (146 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
+                    GameObject_CUSTOM_Internal_CreateGameObjectDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (146 * 8))), typeof(D_8_delegateType)) as D_8_delegateType;
                 }
 
 
@@ -177,7 +177,7 @@ namespace UnityEngineProxy
 
             if (WWW_Get_Custom_PropIsDoneDelegate == null)
             {
-                WWW_Get_Custom_PropIsDoneDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (147 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                WWW_Get_Custom_PropIsDoneDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (147 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             // The raw native result is converted to bool here. Changing D_9's return type changes
@@ -189,7 +189,7 @@ namespace UnityEngineProxy
 
             if (AnimationState_Get_Custom_PropEnabledDelegate == null)
             {
-                AnimationState_Get_Custom_PropEnabledDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (148 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                AnimationState_Get_Custom_PropEnabledDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (148 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)AnimationState_Get_Custom_PropEnabledDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -199,7 +199,7 @@ namespace UnityEngineProxy
 
             if (TouchScreenKeyboard_Get_Custom_PropActiveDelegate == null)
             {
-                TouchScreenKeyboard_Get_Custom_PropActiveDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (149 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                TouchScreenKeyboard_Get_Custom_PropActiveDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (149 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)TouchScreenKeyboard_Get_Custom_PropActiveDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -209,7 +209,7 @@ namespace UnityEngineProxy
 
             if (TouchScreenKeyboard_Get_Custom_PropDoneDelegate == null)
             {
-                TouchScreenKeyboard_Get_Custom_PropDoneDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (150 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                TouchScreenKeyboard_Get_Custom_PropDoneDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (150 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)TouchScreenKeyboard_Get_Custom_PropDoneDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -219,7 +219,7 @@ namespace UnityEngineProxy
 
             if (TouchScreenKeyboard_Get_Custom_PropWasCanceledDelegate == null)
             {
-                TouchScreenKeyboard_Get_Custom_PropWasCanceledDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (151 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                TouchScreenKeyboard_Get_Custom_PropWasCanceledDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (151 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)TouchScreenKeyboard_Get_Custom_PropWasCanceledDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -233,7 +233,7 @@ namespace UnityEngineProxy
 
             if (GUIStyle_Get_Custom_PropWordWrapDelegate == null)
             {
-                GUIStyle_Get_Custom_PropWordWrapDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (152 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                GUIStyle_Get_Custom_PropWordWrapDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (152 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)GUIStyle_Get_Custom_PropWordWrapDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -243,7 +243,7 @@ namespace UnityEngineProxy
 
             if (GUIStyle_Get_Custom_PropStretchWidthDelegate == null)
             {
-                GUIStyle_Get_Custom_PropStretchWidthDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (153 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                GUIStyle_Get_Custom_PropStretchWidthDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (153 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)GUIStyle_Get_Custom_PropStretchWidthDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -253,7 +253,7 @@ namespace UnityEngineProxy
 
             if (GUIStyle_Get_Custom_PropStretchHeightDelegate == null)
             {
-                GUIStyle_Get_Custom_PropStretchHeightDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (154 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                GUIStyle_Get_Custom_PropStretchHeightDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (154 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)GUIStyle_Get_Custom_PropStretchHeightDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -263,7 +263,7 @@ namespace UnityEngineProxy
 
             if (GUIStyle_Get_Custom_PropRichTextDelegate == null)
             {
-                GUIStyle_Get_Custom_PropRichTextDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (155 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                GUIStyle_Get_Custom_PropRichTextDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (155 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)GUIStyle_Get_Custom_PropRichTextDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -273,7 +273,7 @@ namespace UnityEngineProxy
 
             if (Collider_Get_Custom_PropEnabledDelegate == null)
             {
-                Collider_Get_Custom_PropEnabledDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (156 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                Collider_Get_Custom_PropEnabledDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (156 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)Collider_Get_Custom_PropEnabledDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -283,7 +283,7 @@ namespace UnityEngineProxy
 
             if (Collider_Get_Custom_PropIsTriggerDelegate == null)
             {
-                Collider_Get_Custom_PropIsTriggerDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (157 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                Collider_Get_Custom_PropIsTriggerDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (157 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)Collider_Get_Custom_PropIsTriggerDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -293,7 +293,7 @@ namespace UnityEngineProxy
 
             if (AsyncOperation_Get_Custom_PropIsDoneDelegate == null)
             {
-                AsyncOperation_Get_Custom_PropIsDoneDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (158 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                AsyncOperation_Get_Custom_PropIsDoneDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (158 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)AsyncOperation_Get_Custom_PropIsDoneDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -303,7 +303,7 @@ namespace UnityEngineProxy
 
             if (AsyncOperation_Get_Custom_PropAllowSceneActivationDelegate == null)
             {
-                AsyncOperation_Get_Custom_PropAllowSceneActivationDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (159 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                AsyncOperation_Get_Custom_PropAllowSceneActivationDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (159 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)AsyncOperation_Get_Custom_PropAllowSceneActivationDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -317,7 +317,7 @@ namespace UnityEngineProxy
 
             if (LocationService_Get_Custom_PropIsEnabledByUserDelegate == null)
             {
-                LocationService_Get_Custom_PropIsEnabledByUserDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (160 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                LocationService_Get_Custom_PropIsEnabledByUserDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (160 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)LocationService_Get_Custom_PropIsEnabledByUserDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -327,7 +327,7 @@ namespace UnityEngineProxy
 
             if (Compass_Get_Custom_PropEnabledDelegate == null)
             {
-                Compass_Get_Custom_PropEnabledDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (161 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
+                Compass_Get_Custom_PropEnabledDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (161 * 8))), typeof(D_9_delegateType)) as D_9_delegateType;
             }
 
             return (System.Boolean)Compass_Get_Custom_PropEnabledDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -342,7 +342,7 @@ namespace UnityEngineProxy
 
             if (WWW_Get_Custom_PropProgressDelegate == null)
             {
-                WWW_Get_Custom_PropProgressDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (162 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                WWW_Get_Custom_PropProgressDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (162 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             // The cast converts the value D_10 returns. The native function behind slot 162 must
@@ -354,7 +354,7 @@ namespace UnityEngineProxy
 
             if (WWW_Get_Custom_PropUploadProgressDelegate == null)
             {
-                WWW_Get_Custom_PropUploadProgressDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (163 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                WWW_Get_Custom_PropUploadProgressDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (163 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)WWW_Get_Custom_PropUploadProgressDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -364,7 +364,7 @@ namespace UnityEngineProxy
 
             if (AnimationEvent_Get_Custom_PropFloatParameterDelegate == null)
             {
-                AnimationEvent_Get_Custom_PropFloatParameterDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (164 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                AnimationEvent_Get_Custom_PropFloatParameterDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (164 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)AnimationEvent_Get_Custom_PropFloatParameterDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -374,7 +374,7 @@ namespace UnityEngineProxy
 
             if (AnimationEvent_Get_Custom_PropTimeDelegate == null)
             {
-                AnimationEvent_Get_Custom_PropTimeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (165 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                AnimationEvent_Get_Custom_PropTimeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (165 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)AnimationEvent_Get_Custom_PropTimeDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -384,7 +384,7 @@ namespace UnityEngineProxy
 
             if (AnimationState_Get_Custom_PropWeightDelegate == null)
             {
-                AnimationState_Get_Custom_PropWeightDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (166 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                AnimationState_Get_Custom_PropWeightDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (166 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)AnimationState_Get_Custom_PropWeightDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -394,7 +394,7 @@ namespace UnityEngineProxy
 
             if (AnimationState_Get_Custom_PropTimeDelegate == null)
             {
-                AnimationState_Get_Custom_PropTimeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (167 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                AnimationState_Get_Custom_PropTimeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (167 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)AnimationState_Get_Custom_PropTimeDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -408,7 +408,7 @@ namespace UnityEngineProxy
 
             if (AnimationState_Get_Custom_PropNormalizedTimeDelegate == null)
             {
-                AnimationState_Get_Custom_PropNormalizedTimeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (168 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                AnimationState_Get_Custom_PropNormalizedTimeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (168 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)AnimationState_Get_Custom_PropNormalizedTimeDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -418,7 +418,7 @@ namespace UnityEngineProxy
 
             if (AnimationState_Get_Custom_PropSpeedDelegate == null)
             {
-                AnimationState_Get_Custom_PropSpeedDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (169 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                AnimationState_Get_Custom_PropSpeedDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (169 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)AnimationState_Get_Custom_PropSpeedDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -428,7 +428,7 @@ namespace UnityEngineProxy
 
             if (AnimationState_Get_Custom_PropNormalizedSpeedDelegate == null)
             {
-                AnimationState_Get_Custom_PropNormalizedSpeedDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (170 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                AnimationState_Get_Custom_PropNormalizedSpeedDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (170 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)AnimationState_Get_Custom_PropNormalizedSpeedDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -438,7 +438,7 @@ namespace UnityEngineProxy
 
             if (AnimationState_Get_Custom_PropLengthDelegate == null)
             {
-                AnimationState_Get_Custom_PropLengthDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (171 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                AnimationState_Get_Custom_PropLengthDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (171 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)AnimationState_Get_Custom_PropLengthDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -448,7 +448,7 @@ namespace UnityEngineProxy
 
             if (GUIStyle_Get_Custom_PropFixedWidthDelegate == null)
             {
-                GUIStyle_Get_Custom_PropFixedWidthDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (172 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                GUIStyle_Get_Custom_PropFixedWidthDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (172 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)GUIStyle_Get_Custom_PropFixedWidthDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -458,7 +458,7 @@ namespace UnityEngineProxy
 
             if (GUIStyle_Get_Custom_PropFixedHeightDelegate == null)
             {
-                GUIStyle_Get_Custom_PropFixedHeightDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (173 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                GUIStyle_Get_Custom_PropFixedHeightDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (173 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)GUIStyle_Get_Custom_PropFixedHeightDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -472,7 +472,7 @@ namespace UnityEngineProxy
 
             if (Event_Get_Custom_PropPressureDelegate == null)
             {
-                Event_Get_Custom_PropPressureDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (174 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                Event_Get_Custom_PropPressureDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (174 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)Event_Get_Custom_PropPressureDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -482,7 +482,7 @@ namespace UnityEngineProxy
 
             if (AsyncOperation_Get_Custom_PropProgressDelegate == null)
             {
-                AsyncOperation_Get_Custom_PropProgressDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (175 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                AsyncOperation_Get_Custom_PropProgressDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (175 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)AsyncOperation_Get_Custom_PropProgressDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -496,7 +496,7 @@ namespace UnityEngineProxy
 
             if (Compass_Get_Custom_PropMagneticHeadingDelegate == null)
             {
-                Compass_Get_Custom_PropMagneticHeadingDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (176 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                Compass_Get_Custom_PropMagneticHeadingDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (176 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)Compass_Get_Custom_PropMagneticHeadingDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -506,7 +506,7 @@ namespace UnityEngineProxy
 
             if (Compass_Get_Custom_PropTrueHeadingDelegate == null)
             {
-                Compass_Get_Custom_PropTrueHeadingDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (177 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
+                Compass_Get_Custom_PropTrueHeadingDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (177 * 8))), typeof(D_10_delegateType)) as D_10_delegateType;
             }
 
             return (System.Single)Compass_Get_Custom_PropTrueHeadingDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -519,7 +519,7 @@ namespace UnityEngineProxy
 
             if (WWW_CUSTOM_LoadUnityWebDelegate == null)
             {
-                WWW_CUSTOM_LoadUnityWebDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (178 * 8))), typeof(D_11_delegateType)) as D_11_delegateType;
+                WWW_CUSTOM_LoadUnityWebDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (178 * 8))), typeof(D_11_delegateType)) as D_11_delegateType;
             }
 
             WWW_CUSTOM_LoadUnityWebDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -534,7 +534,7 @@ namespace UnityEngineProxy
 
             if (AnimationEvent_CUSTOM_CreateDelegate == null)
             {
-                AnimationEvent_CUSTOM_CreateDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (179 * 8))), typeof(D_11_delegateType)) as D_11_delegateType;
+                AnimationEvent_CUSTOM_CreateDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (179 * 8))), typeof(D_11_delegateType)) as D_11_delegateType;
             }
 
             AnimationEvent_CUSTOM_CreateDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -544,7 +544,7 @@ namespace UnityEngineProxy
 
             if (AnimationEvent_CUSTOM_DestroyDelegate == null)
             {
-                AnimationEvent_CUSTOM_DestroyDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (180 * 8))), typeof(D_11_delegateType)) as D_11_delegateType;
+                AnimationEvent_CUSTOM_DestroyDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (180 * 8))), typeof(D_11_delegateType)) as D_11_delegateType;
             }
 
             AnimationEvent_CUSTOM_DestroyDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -554,7 +554,7 @@ namespace UnityEngineProxy
 
             if (AnimationClip_CUSTOM_Internal_CreateAnimationClipDelegate == null)
             {
-                AnimationClip_CUSTOM_Internal_CreateAnimationClipDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (181 * 8))), typeof(D_11_delegateType)) as D_11_delegateType;
+                AnimationClip_CUSTOM_Internal_CreateAnimationClipDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (181 * 8))), typeof(D_11_delegateType)) as D_11_delegateType;
             }
 
             AnimationClip_CUSTOM_Internal_CreateAnimationClipDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -568,7 +568,7 @@ namespace UnityEngineProxy
 
             if (AnimationCurve_CUSTOM_CleanupDelegate == null)
             {
-                AnimationCurve_CUSTOM_CleanupDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (182 * 8))), typeof(D_11_delegateType)) as D_11_delegateType;
+                AnimationCurve_CUSTOM_CleanupDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (182 * 8))), typeof(D_11_delegateType)) as D_11_delegateType;
             }
 
             AnimationCurve_CUSTOM_CleanupDelegate((Int32)GCHandledObjects.ObjectToGCHandle(self));
@@ -582,7 +582,7 @@ namespace UnityEngineProxy
 
             if (Coroutine_CUSTOM_ReleaseCoroutineDelegate == null)
             {
-                Coroutine_CUSTOM_ReleaseCoroutineDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(funcPointers + (183 * 8))), typeof(D_11_delegateType)) as D_11_delegateType;
+                Coroutine_CUSTOM_ReleaseCoroutineDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)(*(IntPtr*)((byte*)funcPointers + (183 * 8))), typeof(D_11_delegateType)) as D_11_delegateType;
             }
 
             // The last slot used here is 183. New entries in this class must use slots that match

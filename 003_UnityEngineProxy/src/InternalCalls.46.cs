@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.WindowsRuntime;
-using Windows.Foundation;
-using Windows.Storage.Streams;
 using UnityEngine;
 using WinRTBridge;
 using Object = UnityEngine.Object;

@@ -8,7 +8,7 @@ namespace UnityEngineProxy
     /// sides build their register and dispatch tables from the same positions, so this file and the
     /// native table must change together.
     /// </summary>
-    public static class InternalCalls
+    public static partial class InternalCalls
     {
 		/* This is an enum that numbers the different calls into Unity native code from C#. */
 		internal enum FunctionDefs

@@ -6,7 +6,7 @@ namespace UnityEngineProxy
 		/// Call this once before any wrapper below. Every wrapper reads its function pointer out of
 		/// funcPointers, so calling one first dereferences a table that has not been set.
 		/// </summary>
-		public static void SetupDelegates()
+		public static unsafe void SetupDelegates()
         {
             // The wrappers reach the native table only by fixed byte offsets, so the table must
             // have exactly the count and order this file was built against.

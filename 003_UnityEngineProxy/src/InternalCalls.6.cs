@@ -21,10 +21,10 @@ namespace UnityEngineProxy {
                 // so an empty slot fails here on the first call, not at startup.
                 AnimationClip_Get_Custom_PropStartTimeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[232]), typeof(D_13_delegateType));
             }
-            // A null self becomes IntPtr.Zero and goes to the native side instead of raising a
+            // A null self becomes 0 and goes to the native side instead of raising a
             // managed exception. Any non-null self must be a UnityEngine.Object, or the cast
             // throws InvalidCastException. The returned float is not checked.
-            return AnimationClip_Get_Custom_PropStartTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AnimationClip_Get_Custom_PropStartTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// Uses slot 233, next to the start-time getter's 232. Swapping the two indices would
@@ -34,13 +34,13 @@ namespace UnityEngineProxy {
             if (AnimationClip_Get_Custom_PropStopTimeDelegate == null) {
                 AnimationClip_Get_Custom_PropStopTimeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[233]), typeof(D_13_delegateType));
             }
-            return AnimationClip_Get_Custom_PropStopTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AnimationClip_Get_Custom_PropStopTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AnimationClip_Get_Custom_PropFrameRate(object self) {
             if (AnimationClip_Get_Custom_PropFrameRateDelegate == null) {
                 AnimationClip_Get_Custom_PropFrameRateDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[234]), typeof(D_13_delegateType));
             }
-            return AnimationClip_Get_Custom_PropFrameRateDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AnimationClip_Get_Custom_PropFrameRateDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// Animator getters use slots 235 through 244. Each keeps its own cached field even though
@@ -50,13 +50,13 @@ namespace UnityEngineProxy {
             if (Animator_Get_Custom_PropHumanScaleDelegate == null) {
                 Animator_Get_Custom_PropHumanScaleDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[235]), typeof(D_13_delegateType));
             }
-            return Animator_Get_Custom_PropHumanScaleDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return Animator_Get_Custom_PropHumanScaleDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float Animator_Get_Custom_PropGravityWeight(object self) {
             if (Animator_Get_Custom_PropGravityWeightDelegate == null) {
                 Animator_Get_Custom_PropGravityWeightDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[236]), typeof(D_13_delegateType));
             }
-            return Animator_Get_Custom_PropGravityWeightDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return Animator_Get_Custom_PropGravityWeightDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// Like every getter here, this one returns a float. Any reading of the value as on or off
@@ -66,19 +66,19 @@ namespace UnityEngineProxy {
             if (Animator_Get_Custom_PropFeetPivotActiveDelegate == null) {
                 Animator_Get_Custom_PropFeetPivotActiveDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[237]), typeof(D_13_delegateType));
             }
-            return Animator_Get_Custom_PropFeetPivotActiveDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return Animator_Get_Custom_PropFeetPivotActiveDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float Animator_Get_Custom_PropPivotWeight(object self) {
             if (Animator_Get_Custom_PropPivotWeightDelegate == null) {
                 Animator_Get_Custom_PropPivotWeightDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[238]), typeof(D_13_delegateType));
             }
-            return Animator_Get_Custom_PropPivotWeightDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return Animator_Get_Custom_PropPivotWeightDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float Animator_Get_Custom_PropSpeed(object self) {
             if (Animator_Get_Custom_PropSpeedDelegate == null) {
                 Animator_Get_Custom_PropSpeedDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[239]), typeof(D_13_delegateType));
             }
-            return Animator_Get_Custom_PropSpeedDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return Animator_Get_Custom_PropSpeedDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// Only the delegate is cached, not the value. Each call goes to native code again, so
@@ -88,19 +88,19 @@ namespace UnityEngineProxy {
             if (Animator_Get_Custom_PropPlaybackTimeDelegate == null) {
                 Animator_Get_Custom_PropPlaybackTimeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[240]), typeof(D_13_delegateType));
             }
-            return Animator_Get_Custom_PropPlaybackTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return Animator_Get_Custom_PropPlaybackTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float Animator_Get_Custom_PropRecorderStartTime(object self) {
             if (Animator_Get_Custom_PropRecorderStartTimeDelegate == null) {
                 Animator_Get_Custom_PropRecorderStartTimeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[241]), typeof(D_13_delegateType));
             }
-            return Animator_Get_Custom_PropRecorderStartTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return Animator_Get_Custom_PropRecorderStartTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float Animator_Get_Custom_PropRecorderStopTime(object self) {
             if (Animator_Get_Custom_PropRecorderStopTimeDelegate == null) {
                 Animator_Get_Custom_PropRecorderStopTimeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[242]), typeof(D_13_delegateType));
             }
-            return Animator_Get_Custom_PropRecorderStopTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return Animator_Get_Custom_PropRecorderStopTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// The left and right foot getters differ only in slot, 243 versus 244. Mixing them up
@@ -110,13 +110,13 @@ namespace UnityEngineProxy {
             if (Animator_Get_Custom_PropLeftFeetBottomHeightDelegate == null) {
                 Animator_Get_Custom_PropLeftFeetBottomHeightDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[243]), typeof(D_13_delegateType));
             }
-            return Animator_Get_Custom_PropLeftFeetBottomHeightDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return Animator_Get_Custom_PropLeftFeetBottomHeightDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float Animator_Get_Custom_PropRightFeetBottomHeight(object self) {
             if (Animator_Get_Custom_PropRightFeetBottomHeightDelegate == null) {
                 Animator_Get_Custom_PropRightFeetBottomHeightDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[244]), typeof(D_13_delegateType));
             }
-            return Animator_Get_Custom_PropRightFeetBottomHeightDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return Animator_Get_Custom_PropRightFeetBottomHeightDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// Takes a raw Int32 instead of an engine object, so there is no null or cast handling. i
@@ -149,19 +149,19 @@ namespace UnityEngineProxy {
             if (AudioClip_Get_Custom_PropLengthDelegate == null) {
                 AudioClip_Get_Custom_PropLengthDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[247]), typeof(D_13_delegateType));
             }
-            return AudioClip_Get_Custom_PropLengthDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioClip_Get_Custom_PropLengthDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioSource_Get_Custom_PropVolume(object self) {
             if (AudioSource_Get_Custom_PropVolumeDelegate == null) {
                 AudioSource_Get_Custom_PropVolumeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[248]), typeof(D_13_delegateType));
             }
-            return AudioSource_Get_Custom_PropVolumeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioSource_Get_Custom_PropVolumeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioSource_Get_Custom_PropPitch(object self) {
             if (AudioSource_Get_Custom_PropPitchDelegate == null) {
                 AudioSource_Get_Custom_PropPitchDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[249]), typeof(D_13_delegateType));
             }
-            return AudioSource_Get_Custom_PropPitchDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioSource_Get_Custom_PropPitchDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// Playback position changes while a source plays. Because only the delegate is cached,
@@ -171,25 +171,25 @@ namespace UnityEngineProxy {
             if (AudioSource_Get_Custom_PropTimeDelegate == null) {
                 AudioSource_Get_Custom_PropTimeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[250]), typeof(D_13_delegateType));
             }
-            return AudioSource_Get_Custom_PropTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioSource_Get_Custom_PropTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioSource_Get_Custom_PropPanLevel(object self) {
             if (AudioSource_Get_Custom_PropPanLevelDelegate == null) {
                 AudioSource_Get_Custom_PropPanLevelDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[251]), typeof(D_13_delegateType));
             }
-            return AudioSource_Get_Custom_PropPanLevelDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioSource_Get_Custom_PropPanLevelDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioSource_Get_Custom_PropDopplerLevel(object self) {
             if (AudioSource_Get_Custom_PropDopplerLevelDelegate == null) {
                 AudioSource_Get_Custom_PropDopplerLevelDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[252]), typeof(D_13_delegateType));
             }
-            return AudioSource_Get_Custom_PropDopplerLevelDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioSource_Get_Custom_PropDopplerLevelDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioSource_Get_Custom_PropSpread(object self) {
             if (AudioSource_Get_Custom_PropSpreadDelegate == null) {
                 AudioSource_Get_Custom_PropSpreadDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[253]), typeof(D_13_delegateType));
             }
-            return AudioSource_Get_Custom_PropSpreadDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioSource_Get_Custom_PropSpreadDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// The min and max distance use slots 254 and 255. The reverb zone getters of the same name
@@ -199,13 +199,13 @@ namespace UnityEngineProxy {
             if (AudioSource_Get_Custom_PropMinDistanceDelegate == null) {
                 AudioSource_Get_Custom_PropMinDistanceDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[254]), typeof(D_13_delegateType));
             }
-            return AudioSource_Get_Custom_PropMinDistanceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioSource_Get_Custom_PropMinDistanceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioSource_Get_Custom_PropMaxDistance(object self) {
             if (AudioSource_Get_Custom_PropMaxDistanceDelegate == null) {
                 AudioSource_Get_Custom_PropMaxDistanceDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[255]), typeof(D_13_delegateType));
             }
-            return AudioSource_Get_Custom_PropMaxDistanceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioSource_Get_Custom_PropMaxDistanceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// Pan uses slot 256 and pan level uses 251. The names are close, but the targets differ
@@ -215,25 +215,25 @@ namespace UnityEngineProxy {
             if (AudioSource_Get_Custom_PropPanDelegate == null) {
                 AudioSource_Get_Custom_PropPanDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[256]), typeof(D_13_delegateType));
             }
-            return AudioSource_Get_Custom_PropPanDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioSource_Get_Custom_PropPanDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioSource_Get_Custom_PropMinVolume(object self) {
             if (AudioSource_Get_Custom_PropMinVolumeDelegate == null) {
                 AudioSource_Get_Custom_PropMinVolumeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[257]), typeof(D_13_delegateType));
             }
-            return AudioSource_Get_Custom_PropMinVolumeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioSource_Get_Custom_PropMinVolumeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioSource_Get_Custom_PropMaxVolume(object self) {
             if (AudioSource_Get_Custom_PropMaxVolumeDelegate == null) {
                 AudioSource_Get_Custom_PropMaxVolumeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[258]), typeof(D_13_delegateType));
             }
-            return AudioSource_Get_Custom_PropMaxVolumeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioSource_Get_Custom_PropMaxVolumeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioSource_Get_Custom_PropRolloffFactor(object self) {
             if (AudioSource_Get_Custom_PropRolloffFactorDelegate == null) {
                 AudioSource_Get_Custom_PropRolloffFactorDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[259]), typeof(D_13_delegateType));
             }
-            return AudioSource_Get_Custom_PropRolloffFactorDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioSource_Get_Custom_PropRolloffFactorDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// Same property name as the AudioSource getter, but a different slot and cached field.
@@ -244,13 +244,13 @@ namespace UnityEngineProxy {
             if (AudioReverbZone_Get_Custom_PropMinDistanceDelegate == null) {
                 AudioReverbZone_Get_Custom_PropMinDistanceDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[260]), typeof(D_13_delegateType));
             }
-            return AudioReverbZone_Get_Custom_PropMinDistanceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioReverbZone_Get_Custom_PropMinDistanceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioReverbZone_Get_Custom_PropMaxDistance(object self) {
             if (AudioReverbZone_Get_Custom_PropMaxDistanceDelegate == null) {
                 AudioReverbZone_Get_Custom_PropMaxDistanceDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[261]), typeof(D_13_delegateType));
             }
-            return AudioReverbZone_Get_Custom_PropMaxDistanceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioReverbZone_Get_Custom_PropMaxDistanceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// Reverb zone getters occupy slots 260 through 270. Each depends only on its own index,
@@ -260,25 +260,25 @@ namespace UnityEngineProxy {
             if (AudioReverbZone_Get_Custom_PropDecayTimeDelegate == null) {
                 AudioReverbZone_Get_Custom_PropDecayTimeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[262]), typeof(D_13_delegateType));
             }
-            return AudioReverbZone_Get_Custom_PropDecayTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioReverbZone_Get_Custom_PropDecayTimeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioReverbZone_Get_Custom_PropDecayHFRatio(object self) {
             if (AudioReverbZone_Get_Custom_PropDecayHFRatioDelegate == null) {
                 AudioReverbZone_Get_Custom_PropDecayHFRatioDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[263]), typeof(D_13_delegateType));
             }
-            return AudioReverbZone_Get_Custom_PropDecayHFRatioDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioReverbZone_Get_Custom_PropDecayHFRatioDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioReverbZone_Get_Custom_PropReflectionsDelay(object self) {
             if (AudioReverbZone_Get_Custom_PropReflectionsDelayDelegate == null) {
                 AudioReverbZone_Get_Custom_PropReflectionsDelayDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[264]), typeof(D_13_delegateType));
             }
-            return AudioReverbZone_Get_Custom_PropReflectionsDelayDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioReverbZone_Get_Custom_PropReflectionsDelayDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioReverbZone_Get_Custom_PropReverbDelay(object self) {
             if (AudioReverbZone_Get_Custom_PropReverbDelayDelegate == null) {
                 AudioReverbZone_Get_Custom_PropReverbDelayDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[265]), typeof(D_13_delegateType));
             }
-            return AudioReverbZone_Get_Custom_PropReverbDelayDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioReverbZone_Get_Custom_PropReverbDelayDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// The HF and LF reference getters use slots 266 and 267. A swap would go unnoticed because
@@ -288,31 +288,31 @@ namespace UnityEngineProxy {
             if (AudioReverbZone_Get_Custom_PropHFReferenceDelegate == null) {
                 AudioReverbZone_Get_Custom_PropHFReferenceDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[266]), typeof(D_13_delegateType));
             }
-            return AudioReverbZone_Get_Custom_PropHFReferenceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioReverbZone_Get_Custom_PropHFReferenceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioReverbZone_Get_Custom_PropLFReference(object self) {
             if (AudioReverbZone_Get_Custom_PropLFReferenceDelegate == null) {
                 AudioReverbZone_Get_Custom_PropLFReferenceDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[267]), typeof(D_13_delegateType));
             }
-            return AudioReverbZone_Get_Custom_PropLFReferenceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioReverbZone_Get_Custom_PropLFReferenceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioReverbZone_Get_Custom_PropRoomRolloffFactor(object self) {
             if (AudioReverbZone_Get_Custom_PropRoomRolloffFactorDelegate == null) {
                 AudioReverbZone_Get_Custom_PropRoomRolloffFactorDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[268]), typeof(D_13_delegateType));
             }
-            return AudioReverbZone_Get_Custom_PropRoomRolloffFactorDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioReverbZone_Get_Custom_PropRoomRolloffFactorDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioReverbZone_Get_Custom_PropDiffusion(object self) {
             if (AudioReverbZone_Get_Custom_PropDiffusionDelegate == null) {
                 AudioReverbZone_Get_Custom_PropDiffusionDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[269]), typeof(D_13_delegateType));
             }
-            return AudioReverbZone_Get_Custom_PropDiffusionDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioReverbZone_Get_Custom_PropDiffusionDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioReverbZone_Get_Custom_PropDensity(object self) {
             if (AudioReverbZone_Get_Custom_PropDensityDelegate == null) {
                 AudioReverbZone_Get_Custom_PropDensityDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[270]), typeof(D_13_delegateType));
             }
-            return AudioReverbZone_Get_Custom_PropDensityDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioReverbZone_Get_Custom_PropDensityDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// The low-pass cutoff uses slot 271 and the high-pass cutoff uses 273. Both names end in
@@ -322,7 +322,7 @@ namespace UnityEngineProxy {
             if (AudioLowPassFilter_Get_Custom_PropCutoffFrequencyDelegate == null) {
                 AudioLowPassFilter_Get_Custom_PropCutoffFrequencyDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[271]), typeof(D_13_delegateType));
             }
-            return AudioLowPassFilter_Get_Custom_PropCutoffFrequencyDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioLowPassFilter_Get_Custom_PropCutoffFrequencyDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// The member and field names are kept exactly as written, because the field name must
@@ -332,7 +332,7 @@ namespace UnityEngineProxy {
             if (AudioLowPassFilter_Get_Custom_PropLowpassResonaceQDelegate == null) {
                 AudioLowPassFilter_Get_Custom_PropLowpassResonaceQDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[272]), typeof(D_13_delegateType));
             }
-            return AudioLowPassFilter_Get_Custom_PropLowpassResonaceQDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioLowPassFilter_Get_Custom_PropLowpassResonaceQDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// The high-pass getters use slots 273 and 274, placed after the two low-pass slots.
@@ -341,19 +341,19 @@ namespace UnityEngineProxy {
             if (AudioHighPassFilter_Get_Custom_PropCutoffFrequencyDelegate == null) {
                 AudioHighPassFilter_Get_Custom_PropCutoffFrequencyDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[273]), typeof(D_13_delegateType));
             }
-            return AudioHighPassFilter_Get_Custom_PropCutoffFrequencyDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioHighPassFilter_Get_Custom_PropCutoffFrequencyDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioHighPassFilter_Get_Custom_PropHighpassResonaceQ(object self) {
             if (AudioHighPassFilter_Get_Custom_PropHighpassResonaceQDelegate == null) {
                 AudioHighPassFilter_Get_Custom_PropHighpassResonaceQDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[274]), typeof(D_13_delegateType));
             }
-            return AudioHighPassFilter_Get_Custom_PropHighpassResonaceQDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioHighPassFilter_Get_Custom_PropHighpassResonaceQDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioDistortionFilter_Get_Custom_PropDistortionLevel(object self) {
             if (AudioDistortionFilter_Get_Custom_PropDistortionLevelDelegate == null) {
                 AudioDistortionFilter_Get_Custom_PropDistortionLevelDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[275]), typeof(D_13_delegateType));
             }
-            return AudioDistortionFilter_Get_Custom_PropDistortionLevelDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioDistortionFilter_Get_Custom_PropDistortionLevelDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         /// <summary>
         /// The echo filter getters use slots 276 through 278, the highest indices read in this
@@ -363,19 +363,19 @@ namespace UnityEngineProxy {
             if (AudioEchoFilter_Get_Custom_PropDelayDelegate == null) {
                 AudioEchoFilter_Get_Custom_PropDelayDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[276]), typeof(D_13_delegateType));
             }
-            return AudioEchoFilter_Get_Custom_PropDelayDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioEchoFilter_Get_Custom_PropDelayDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioEchoFilter_Get_Custom_PropDecayRatio(object self) {
             if (AudioEchoFilter_Get_Custom_PropDecayRatioDelegate == null) {
                 AudioEchoFilter_Get_Custom_PropDecayRatioDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[277]), typeof(D_13_delegateType));
             }
-            return AudioEchoFilter_Get_Custom_PropDecayRatioDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioEchoFilter_Get_Custom_PropDecayRatioDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public static unsafe float AudioEchoFilter_Get_Custom_PropDryMix(object self) {
             if (AudioEchoFilter_Get_Custom_PropDryMixDelegate == null) {
                 AudioEchoFilter_Get_Custom_PropDryMixDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)funcPointers[278]), typeof(D_13_delegateType));
             }
-            return AudioEchoFilter_Get_Custom_PropDryMixDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero);
+            return AudioEchoFilter_Get_Custom_PropDryMixDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
     }
 }

@@ -31,10 +31,10 @@ namespace UnityEngineProxy
                 CharacterController_Get_Custom_PropStepOffsetDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 372L)), typeof(D_13_delegateType));
             }
             // self must be a UnityEngine.Object, or the cast throws InvalidCastException. A null
-            // self is sent as IntPtr.Zero without a managed exception, and whatever the native
+            // self is sent as 0 without a managed exception, and whatever the native
             // side returns for zero is returned here. m_CachedPtr is passed with no further
             // checks.
-            return CharacterController_Get_Custom_PropStepOffsetDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return CharacterController_Get_Custom_PropStepOffsetDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -49,9 +49,9 @@ namespace UnityEngineProxy
                 // slot in declaration order, so the numbering must stay in step with the table.
                 Cloth_Get_Custom_PropBendingStiffnessDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 373L)), typeof(D_13_delegateType));
             }
-            // Same null handling as the other getters: a null self becomes IntPtr.Zero, and a
+            // Same null handling as the other getters: a null self becomes 0, and a
             // non-Object self fails at the cast.
-            return Cloth_Get_Custom_PropBendingStiffnessDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return Cloth_Get_Custom_PropBendingStiffnessDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -65,7 +65,7 @@ namespace UnityEngineProxy
                 // Slot 374 is read at byte offset 2992.
                 Cloth_Get_Custom_PropStretchingStiffnessDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 374L)), typeof(D_13_delegateType));
             }
-            return Cloth_Get_Custom_PropStretchingStiffnessDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return Cloth_Get_Custom_PropStretchingStiffnessDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -79,7 +79,7 @@ namespace UnityEngineProxy
                 // Slot 375 is read at byte offset 3000.
                 Cloth_Get_Custom_PropDampingDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 375L)), typeof(D_13_delegateType));
             }
-            return Cloth_Get_Custom_PropDampingDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return Cloth_Get_Custom_PropDampingDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -93,7 +93,7 @@ namespace UnityEngineProxy
                 // Slot 376 is read at byte offset 3008.
                 Cloth_Get_Custom_PropThicknessDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 376L)), typeof(D_13_delegateType));
             }
-            return Cloth_Get_Custom_PropThicknessDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return Cloth_Get_Custom_PropThicknessDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -109,7 +109,7 @@ namespace UnityEngineProxy
                 // another.
                 InteractiveCloth_Get_Custom_PropFrictionDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 377L)), typeof(D_13_delegateType));
             }
-            return InteractiveCloth_Get_Custom_PropFrictionDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return InteractiveCloth_Get_Custom_PropFrictionDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -123,7 +123,7 @@ namespace UnityEngineProxy
                 // Slot 378 is read at byte offset 3024.
                 InteractiveCloth_Get_Custom_PropDensityDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 378L)), typeof(D_13_delegateType));
             }
-            return InteractiveCloth_Get_Custom_PropDensityDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return InteractiveCloth_Get_Custom_PropDensityDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -137,7 +137,7 @@ namespace UnityEngineProxy
                 // Slot 379 is read at byte offset 3032.
                 InteractiveCloth_Get_Custom_PropPressureDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 379L)), typeof(D_13_delegateType));
             }
-            return InteractiveCloth_Get_Custom_PropPressureDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return InteractiveCloth_Get_Custom_PropPressureDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -151,7 +151,7 @@ namespace UnityEngineProxy
                 // Slot 380 is read at byte offset 3040.
                 InteractiveCloth_Get_Custom_PropCollisionResponseDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 380L)), typeof(D_13_delegateType));
             }
-            return InteractiveCloth_Get_Custom_PropCollisionResponseDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return InteractiveCloth_Get_Custom_PropCollisionResponseDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -165,7 +165,7 @@ namespace UnityEngineProxy
                 // Slot 381 is read at byte offset 3048.
                 InteractiveCloth_Get_Custom_PropTearFactorDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 381L)), typeof(D_13_delegateType));
             }
-            return InteractiveCloth_Get_Custom_PropTearFactorDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return InteractiveCloth_Get_Custom_PropTearFactorDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -179,7 +179,7 @@ namespace UnityEngineProxy
                 // Slot 382 is read at byte offset 3056.
                 InteractiveCloth_Get_Custom_PropAttachmentTearFactorDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 382L)), typeof(D_13_delegateType));
             }
-            return InteractiveCloth_Get_Custom_PropAttachmentTearFactorDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return InteractiveCloth_Get_Custom_PropAttachmentTearFactorDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -193,7 +193,7 @@ namespace UnityEngineProxy
                 // Slot 383 is read at byte offset 3064.
                 InteractiveCloth_Get_Custom_PropAttachmentResponseDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 383L)), typeof(D_13_delegateType));
             }
-            return InteractiveCloth_Get_Custom_PropAttachmentResponseDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return InteractiveCloth_Get_Custom_PropAttachmentResponseDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -207,7 +207,7 @@ namespace UnityEngineProxy
                 // Slot 384 is read at byte offset 3072.
                 SkinnedCloth_Get_Custom_PropWorldVelocityScaleDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 384L)), typeof(D_13_delegateType));
             }
-            return SkinnedCloth_Get_Custom_PropWorldVelocityScaleDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return SkinnedCloth_Get_Custom_PropWorldVelocityScaleDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -221,7 +221,7 @@ namespace UnityEngineProxy
                 // Slot 385 is read at byte offset 3080.
                 SkinnedCloth_Get_Custom_PropWorldAccelerationScaleDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 385L)), typeof(D_13_delegateType));
             }
-            return SkinnedCloth_Get_Custom_PropWorldAccelerationScaleDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return SkinnedCloth_Get_Custom_PropWorldAccelerationScaleDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -235,7 +235,7 @@ namespace UnityEngineProxy
                 // Slot 386 is read at byte offset 3088.
                 ParticleSystem_Get_Custom_PropStartDelayDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 386L)), typeof(D_13_delegateType));
             }
-            return ParticleSystem_Get_Custom_PropStartDelayDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystem_Get_Custom_PropStartDelayDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -249,7 +249,7 @@ namespace UnityEngineProxy
                 // Slot 387 is read at byte offset 3096.
                 ParticleSystem_Get_Custom_PropTimeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 387L)), typeof(D_13_delegateType));
             }
-            return ParticleSystem_Get_Custom_PropTimeDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystem_Get_Custom_PropTimeDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -263,7 +263,7 @@ namespace UnityEngineProxy
                 // Slot 388 is read at byte offset 3104.
                 ParticleSystem_Get_Custom_PropDurationDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 388L)), typeof(D_13_delegateType));
             }
-            return ParticleSystem_Get_Custom_PropDurationDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystem_Get_Custom_PropDurationDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -277,7 +277,7 @@ namespace UnityEngineProxy
                 // Slot 389 is read at byte offset 3112.
                 ParticleSystem_Get_Custom_PropPlaybackSpeedDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 389L)), typeof(D_13_delegateType));
             }
-            return ParticleSystem_Get_Custom_PropPlaybackSpeedDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystem_Get_Custom_PropPlaybackSpeedDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -291,7 +291,7 @@ namespace UnityEngineProxy
                 // Slot 390 is read at byte offset 3120.
                 ParticleSystem_Get_Custom_PropEmissionRateDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 390L)), typeof(D_13_delegateType));
             }
-            return ParticleSystem_Get_Custom_PropEmissionRateDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystem_Get_Custom_PropEmissionRateDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -305,7 +305,7 @@ namespace UnityEngineProxy
                 // Slot 391 is read at byte offset 3128.
                 ParticleSystem_Get_Custom_PropStartSpeedDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 391L)), typeof(D_13_delegateType));
             }
-            return ParticleSystem_Get_Custom_PropStartSpeedDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystem_Get_Custom_PropStartSpeedDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -319,7 +319,7 @@ namespace UnityEngineProxy
                 // Slot 392 is read at byte offset 3136.
                 ParticleSystem_Get_Custom_PropStartSizeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 392L)), typeof(D_13_delegateType));
             }
-            return ParticleSystem_Get_Custom_PropStartSizeDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystem_Get_Custom_PropStartSizeDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -333,7 +333,7 @@ namespace UnityEngineProxy
                 // Slot 393 is read at byte offset 3144.
                 ParticleSystem_Get_Custom_PropStartRotationDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 393L)), typeof(D_13_delegateType));
             }
-            return ParticleSystem_Get_Custom_PropStartRotationDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystem_Get_Custom_PropStartRotationDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -347,7 +347,7 @@ namespace UnityEngineProxy
                 // Slot 394 is read at byte offset 3152.
                 ParticleSystem_Get_Custom_PropStartLifetimeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 394L)), typeof(D_13_delegateType));
             }
-            return ParticleSystem_Get_Custom_PropStartLifetimeDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystem_Get_Custom_PropStartLifetimeDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -361,7 +361,7 @@ namespace UnityEngineProxy
                 // Slot 395 is read at byte offset 3160.
                 ParticleSystem_Get_Custom_PropGravityModifierDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 395L)), typeof(D_13_delegateType));
             }
-            return ParticleSystem_Get_Custom_PropGravityModifierDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystem_Get_Custom_PropGravityModifierDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -375,7 +375,7 @@ namespace UnityEngineProxy
                 // Slot 396 is read at byte offset 3168.
                 ParticleSystemRenderer_Get_Custom_PropLengthScaleDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 396L)), typeof(D_13_delegateType));
             }
-            return ParticleSystemRenderer_Get_Custom_PropLengthScaleDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystemRenderer_Get_Custom_PropLengthScaleDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -389,7 +389,7 @@ namespace UnityEngineProxy
                 // Slot 397 is read at byte offset 3176.
                 ParticleSystemRenderer_Get_Custom_PropVelocityScaleDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 397L)), typeof(D_13_delegateType));
             }
-            return ParticleSystemRenderer_Get_Custom_PropVelocityScaleDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystemRenderer_Get_Custom_PropVelocityScaleDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -403,7 +403,7 @@ namespace UnityEngineProxy
                 // Slot 398 is read at byte offset 3184.
                 ParticleSystemRenderer_Get_Custom_PropCameraVelocityScaleDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 398L)), typeof(D_13_delegateType));
             }
-            return ParticleSystemRenderer_Get_Custom_PropCameraVelocityScaleDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystemRenderer_Get_Custom_PropCameraVelocityScaleDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -417,7 +417,7 @@ namespace UnityEngineProxy
                 // Slot 399 is read at byte offset 3192.
                 ParticleSystemRenderer_Get_Custom_PropMaxParticleSizeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 399L)), typeof(D_13_delegateType));
             }
-            return ParticleSystemRenderer_Get_Custom_PropMaxParticleSizeDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return ParticleSystemRenderer_Get_Custom_PropMaxParticleSizeDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -431,7 +431,7 @@ namespace UnityEngineProxy
                 // Slot 400 is read at byte offset 3200.
                 TerrainData_Get_Custom_PropWavingGrassStrengthDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 400L)), typeof(D_13_delegateType));
             }
-            return TerrainData_Get_Custom_PropWavingGrassStrengthDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return TerrainData_Get_Custom_PropWavingGrassStrengthDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -445,7 +445,7 @@ namespace UnityEngineProxy
                 // Slot 401 is read at byte offset 3208.
                 TerrainData_Get_Custom_PropWavingGrassAmountDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 401L)), typeof(D_13_delegateType));
             }
-            return TerrainData_Get_Custom_PropWavingGrassAmountDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return TerrainData_Get_Custom_PropWavingGrassAmountDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -459,7 +459,7 @@ namespace UnityEngineProxy
                 // Slot 402 is read at byte offset 3216.
                 TerrainData_Get_Custom_PropWavingGrassSpeedDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 402L)), typeof(D_13_delegateType));
             }
-            return TerrainData_Get_Custom_PropWavingGrassSpeedDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return TerrainData_Get_Custom_PropWavingGrassSpeedDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -473,7 +473,7 @@ namespace UnityEngineProxy
                 // Slot 403 is read at byte offset 3224.
                 WindZone_Get_Custom_PropRadiusDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 403L)), typeof(D_13_delegateType));
             }
-            return WindZone_Get_Custom_PropRadiusDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return WindZone_Get_Custom_PropRadiusDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -487,7 +487,7 @@ namespace UnityEngineProxy
                 // Slot 404 is read at byte offset 3232.
                 WindZone_Get_Custom_PropWindMainDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 404L)), typeof(D_13_delegateType));
             }
-            return WindZone_Get_Custom_PropWindMainDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return WindZone_Get_Custom_PropWindMainDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -501,7 +501,7 @@ namespace UnityEngineProxy
                 // Slot 405 is read at byte offset 3240.
                 WindZone_Get_Custom_PropWindTurbulenceDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 405L)), typeof(D_13_delegateType));
             }
-            return WindZone_Get_Custom_PropWindTurbulenceDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return WindZone_Get_Custom_PropWindTurbulenceDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -515,7 +515,7 @@ namespace UnityEngineProxy
                 // Slot 406 is read at byte offset 3248.
                 WindZone_Get_Custom_PropWindPulseMagnitudeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 406L)), typeof(D_13_delegateType));
             }
-            return WindZone_Get_Custom_PropWindPulseMagnitudeDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return WindZone_Get_Custom_PropWindPulseMagnitudeDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -530,7 +530,7 @@ namespace UnityEngineProxy
                 // taking 408 and 409, so inserting a getter here would shift their slots too.
                 WindZone_Get_Custom_PropWindPulseFrequencyDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 407L)), typeof(D_13_delegateType));
             }
-            return WindZone_Get_Custom_PropWindPulseFrequencyDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return WindZone_Get_Custom_PropWindPulseFrequencyDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -591,7 +591,7 @@ namespace UnityEngineProxy
                 // Slot 410 is read at byte offset 3280.
                 Camera_Get_Custom_PropFieldOfViewDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 410L)), typeof(D_13_delegateType));
             }
-            return Camera_Get_Custom_PropFieldOfViewDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return Camera_Get_Custom_PropFieldOfViewDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -605,7 +605,7 @@ namespace UnityEngineProxy
                 // Slot 411 is read at byte offset 3288.
                 Camera_Get_Custom_PropNearClipPlaneDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 411L)), typeof(D_13_delegateType));
             }
-            return Camera_Get_Custom_PropNearClipPlaneDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return Camera_Get_Custom_PropNearClipPlaneDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -619,7 +619,7 @@ namespace UnityEngineProxy
                 // Slot 412 is read at byte offset 3296.
                 Camera_Get_Custom_PropFarClipPlaneDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 412L)), typeof(D_13_delegateType));
             }
-            return Camera_Get_Custom_PropFarClipPlaneDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return Camera_Get_Custom_PropFarClipPlaneDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -633,7 +633,7 @@ namespace UnityEngineProxy
                 // Slot 413 is read at byte offset 3304.
                 Camera_Get_Custom_PropOrthographicSizeDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 413L)), typeof(D_13_delegateType));
             }
-            return Camera_Get_Custom_PropOrthographicSizeDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return Camera_Get_Custom_PropOrthographicSizeDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -647,7 +647,7 @@ namespace UnityEngineProxy
                 // Slot 414 is read at byte offset 3312.
                 Camera_Get_Custom_PropDepthDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 414L)), typeof(D_13_delegateType));
             }
-            return Camera_Get_Custom_PropDepthDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return Camera_Get_Custom_PropDepthDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -661,7 +661,7 @@ namespace UnityEngineProxy
                 // Slot 415 is read at byte offset 3320.
                 Camera_Get_Custom_PropAspectDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 415L)), typeof(D_13_delegateType));
             }
-            return Camera_Get_Custom_PropAspectDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return Camera_Get_Custom_PropAspectDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -676,7 +676,7 @@ namespace UnityEngineProxy
                 // float-returning delegate type, so the caller receives a float.
                 Camera_Get_Custom_PropPixelWidthDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 416L)), typeof(D_13_delegateType));
             }
-            return Camera_Get_Custom_PropPixelWidthDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return Camera_Get_Custom_PropPixelWidthDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -690,7 +690,7 @@ namespace UnityEngineProxy
                 // Slot 417 is read at byte offset 3336.
                 Camera_Get_Custom_PropPixelHeightDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 417L)), typeof(D_13_delegateType));
             }
-            return Camera_Get_Custom_PropPixelHeightDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return Camera_Get_Custom_PropPixelHeightDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
 
@@ -705,9 +705,9 @@ namespace UnityEngineProxy
                 // entry added to the table would start at 419, byte offset 3352.
                 Camera_CUSTOM_GetScreenWidthDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)funcPointers + 418L)), typeof(D_13_delegateType));
             }
-            // A null self becomes IntPtr.Zero here as in the property getters, and no managed
+            // A null self becomes 0 here as in the property getters, and no managed
             // exception is raised for it.
-            return Camera_CUSTOM_GetScreenWidthDelegate(((self != null) ? ((Object)self).m_CachedPtr : IntPtr.Zero));
+            return Camera_CUSTOM_GetScreenWidthDelegate(((self != null) ? ((Object)self).m_CachedPtr : 0));
         }
         #endregion
     }

@@ -34,6 +34,21 @@ namespace UnityEngine
         public Collider m_OtherCollider;
     }
 
+    // Results the native side writes into a caller's buffer; the wrappers touch none of their fields.
+    public struct Quaternion { }
+    public struct Rect { }
+    public struct Matrix4x4 { }
+    public struct Bounds { }
+    public struct Ray { }
+    public struct Keyframe { }
+    public struct Resolution { }
+    public struct Touch { }
+    public struct AccelerationEvent { }
+    public struct LocationInfo { }
+    public struct OffMeshLinkData { }
+    public struct AnimatorStateInfo { }
+    public struct AnimatorTransitionInfo { }
+
     public enum DetailRenderMode
     {
     }
