@@ -65,11 +65,12 @@ public class IntegrationTests
     [Fact]
     public void UrlAndShareAskThePhoneToOpenThemOnTheUIThread()
     {
+        int storePages = MarketplaceDetailTask.Opened;
         WindowsStorageManager.DoLaunchURL("https://example.com/news");
         WindowsStorageManager.DoShare();
         Phone.RunUIThread();
         Assert.Equal(new Uri("https://example.com/news"), WebBrowserTask.Opened.Last());
-        Assert.Null(MarketplaceDetailTask.Opened.Last());
+        Assert.Equal(storePages + 1, MarketplaceDetailTask.Opened);
     }
 
     [Fact]

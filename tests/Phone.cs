@@ -3,8 +3,6 @@ using System.Windows;
 using Microsoft.Phone.Shell;
 using TempleRun;
 using UnityEngine;
-using UnityPlayer;
-using WinRTBridge;
 
 /// <summary>Plays the phone and the engine around the app, as the start program does.</summary>
 static class Phone
@@ -25,23 +23,14 @@ static class Phone
         return app;
     }
 
-    /// <summary>
-    /// Puts a new "Game Controller" in place with the game's managers and starts their scripts
-    /// through the bridge, as the engine does when the scene loads.
-    /// </summary>
+    /// <summary>The engine loads the scene again, as the start program does.</summary>
     public static GameController StartScene()
     {
         GameObject old = GameObject.Find("Game Controller");
         if (old != null)
             UnityEngine.Object.Destroy(old);
-        var controller = new GameObject("Game Controller");
-        MonoBehaviour[] scripts = { controller.AddComponent<GameController>(), controller.AddComponent<RecordManager>(), controller.AddComponent<PlayerManager>(), controller.AddComponent<Localization>() };
-        var methodTools = ((WinRTBridge.WinRTBridge)UnityApp.Bridge).MethodTools;
-        foreach (string message in new[] { "Awake", "Start" })
-            foreach (MonoBehaviour script in scripts)
-                foreach (int index in TypeInformation.GetMethodsByName(TypeInformation.GetClassWrapperFromType(script.GetType()), message))
-                    methodTools.InvokeMethod(script, index, null);
+        GameController controller = Program.StartScene();
         RunUIThread();
-        return controller.GetComponent<GameController>();
+        return controller;
     }
 }

@@ -19,7 +19,7 @@ namespace WinRTBridge
             {
                 foreach (FieldInfo field in type.GetTypeInfo().DeclaredFields)
                 {
-                    if (field.IsStatic || field.IsNotSerialized || !(field.IsPublic || field.IsDefined(typeof(SerializeField))))
+                    if (field.IsStatic || field.IsDefined(typeof(NonSerializedAttribute)) || !(field.IsPublic || field.IsDefined(typeof(SerializeField))))
                         continue;
                     Type fieldType = field.FieldType;
                     if (fieldType == typeof(bool) || fieldType == typeof(int) || fieldType == typeof(float) || fieldType == typeof(string)

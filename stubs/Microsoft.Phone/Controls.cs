@@ -64,7 +64,6 @@ namespace Microsoft.Phone.Controls
     public class PhoneApplicationFrame : FrameworkElement
     {
         readonly Stack<JournalEntry> backStack = new Stack<JournalEntry>();
-        Uri currentSource;
 
         public object Content { get; private set; }
 
@@ -92,18 +91,17 @@ namespace Microsoft.Phone.Controls
             {
                 page = CreatePage(source);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 if (NavigationFailed != null)
-                    NavigationFailed(this, new NavigationFailedEventArgs(source, e));
+                    NavigationFailed(this, new NavigationFailedEventArgs());
                 return false;
             }
-            if (currentSource != null)
-                backStack.Push(new JournalEntry(currentSource));
-            currentSource = source;
+            if (Content != null)
+                backStack.Push(new JournalEntry());
             Content = page;
             if (Navigated != null)
-                Navigated(this, new NavigationEventArgs(page, source, mode));
+                Navigated(this, new NavigationEventArgs(mode));
             FrameworkElement element = page as FrameworkElement;
             if (element != null)
                 Dispatcher.BeginInvoke(element.RaiseLoaded);

@@ -18,16 +18,15 @@ namespace Microsoft.Phone.Tasks
         }
     }
 
-    /// <summary>With no content identifier it opens this app's own store page.</summary>
+    /// <summary>Opens this app's own page in the store.</summary>
     public class MarketplaceDetailTask
     {
-        public static readonly List<string> Opened = new List<string>();
-
-        public string ContentIdentifier { get; set; }
+        /// <summary>How often the app's store page was opened.</summary>
+        public static int Opened;
 
         public void Show()
         {
-            Opened.Add(ContentIdentifier);
+            Opened++;
         }
     }
 }

@@ -11,8 +11,24 @@ using UnityEngine;
 using UnityPlayer;
 using WinRTBridge;
 
-static class Program
+public static class Program
 {
+    /// <summary>
+    /// The engine loads the scene: a "Game Controller" with the game's managers, whose scripts
+    /// wake and start through the bridge handed to the player.
+    /// </summary>
+    public static GameController StartScene()
+    {
+        var controller = new GameObject("Game Controller");
+        MonoBehaviour[] scripts = { controller.AddComponent<GameController>(), controller.AddComponent<RecordManager>(), controller.AddComponent<PlayerManager>(), controller.AddComponent<Localization>() };
+        var methodTools = ((WinRTBridge.WinRTBridge)UnityApp.Bridge).MethodTools;
+        foreach (string message in new[] { "Awake", "Start" })
+            foreach (MonoBehaviour script in scripts)
+                foreach (int index in TypeInformation.GetMethodsByName(TypeInformation.GetClassWrapperFromType(script.GetType()), message))
+                    methodTools.InvokeMethod(script, index, null);
+        return controller.GetComponent<GameController>();
+    }
+
     static void Main()
     {
         var dispatcher = Deployment.Current.Dispatcher;
@@ -40,14 +56,8 @@ static class Program
         dispatcher.TickTimers();
         Console.WriteLine("phone: splash timer ticked");
 
-        var controller = new GameObject("Game Controller");
-        MonoBehaviour[] scripts = { controller.AddComponent<GameController>(), controller.AddComponent<RecordManager>(), controller.AddComponent<PlayerManager>(), controller.AddComponent<Localization>() };
-        var methodTools = ((WinRTBridge.WinRTBridge)UnityApp.Bridge).MethodTools;
-        foreach (string message in new[] { "Awake", "Start" })
-            foreach (MonoBehaviour script in scripts)
-                foreach (int index in TypeInformation.GetMethodsByName(TypeInformation.GetClassWrapperFromType(script.GetType()), message))
-                    methodTools.InvokeMethod(script, index, null);
-        Console.WriteLine("engine: scene started: {0}", string.Join(", ", scripts.Select(s => s.GetType().Name)));
+        StartScene();
+        Console.WriteLine("engine: scene started: \"Game Controller\" with GameController, RecordManager, PlayerManager, Localization");
         dispatcher.TickTimers();
         Console.WriteLine("phone: splash {0}", page.FindName("SplashBackground") is UIElement splash && splash.Visibility == Visibility.Collapsed ? "hidden" : "shown");
 

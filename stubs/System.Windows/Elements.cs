@@ -64,21 +64,17 @@ namespace System.Windows.Controls
     /// <summary>The surface the engine draws on, behind the page's other elements.</summary>
     public class DrawingSurfaceBackgroundGrid : FrameworkElement
     {
-        public object ContentProvider { get; private set; }
-        public object ManipulationHandler { get; private set; }
-
         /// <summary>The surface connects the provider, which starts its drawing.</summary>
         public void SetBackgroundContentProvider(object provider)
         {
-            ContentProvider = provider;
             UnityPlayer.ContentProvider player = provider as UnityPlayer.ContentProvider;
             if (player != null)
                 player.Connect();
         }
 
+        /// <summary>This surface has no touches to hand on.</summary>
         public void SetBackgroundManipulationHandler(object handler)
         {
-            ManipulationHandler = handler;
         }
     }
 }

@@ -12,15 +12,11 @@ namespace System.Windows.Navigation
 
     public class NavigationEventArgs : EventArgs
     {
-        public NavigationEventArgs(object content, Uri uri, NavigationMode mode)
+        public NavigationEventArgs(NavigationMode mode)
         {
-            Content = content;
-            Uri = uri;
             NavigationMode = mode;
         }
 
-        public object Content { get; private set; }
-        public Uri Uri { get; private set; }
         public NavigationMode NavigationMode { get; private set; }
     }
 
@@ -28,14 +24,6 @@ namespace System.Windows.Navigation
 
     public class NavigationFailedEventArgs : EventArgs
     {
-        public NavigationFailedEventArgs(Uri uri, Exception exception)
-        {
-            Uri = uri;
-            Exception = exception;
-        }
-
-        public Uri Uri { get; private set; }
-        public Exception Exception { get; private set; }
     }
 
     public delegate void NavigationFailedEventHandler(object sender, NavigationFailedEventArgs e);
@@ -43,8 +31,5 @@ namespace System.Windows.Navigation
     /// <summary>A page the frame has left, kept on its back stack.</summary>
     public class JournalEntry
     {
-        public JournalEntry(Uri source) { Source = source; }
-
-        public Uri Source { get; private set; }
     }
 }

@@ -22,7 +22,6 @@ namespace UnityEngine
 
     public class Component : Object
     {
-        public GameObject gameObject;
     }
 
     public class Behaviour : Component
@@ -48,8 +47,6 @@ namespace UnityEngine
         public T AddComponent<T>() where T : Component, new()
         {
             T component = new T();
-            component.gameObject = this;
-            component.name = name;
             components.Add(component);
             return component;
         }
