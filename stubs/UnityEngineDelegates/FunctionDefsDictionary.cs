@@ -8,19 +8,19 @@ namespace UnityEngineDelegates
 {
     public static unsafe class FunctionDefsDictionary
     {
-        static long* pointers;
+        static IntPtr* pointers;
         static int count;
 
         /// <summary>The engine hands over its table; it is copied, so the caller's array may go.</summary>
         public static void SetPointers(long[] table)
         {
-            pointers = (long*)Marshal.AllocHGlobal(table.Length * sizeof(long));
+            pointers = (IntPtr*)Marshal.AllocHGlobal(table.Length * sizeof(long));
             Marshal.Copy(table, 0, (IntPtr)pointers, table.Length);
             count = table.Length;
         }
 
         public static int GetPointersCount() { return count; }
 
-        public static IntPtr* GetPointers() { return (IntPtr*)pointers; }
+        public static IntPtr* GetPointers() { return pointers; }
     }
 }
