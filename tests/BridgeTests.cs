@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using BridgeInterface;
@@ -24,7 +25,7 @@ public class BridgeScript : MonoBehaviour
 
     void Update() { updates++; }
     void Start() { starts++; }
-    int Add(int a, int b) { return a + b; }
+    [Description("sum")] int Add(int a, int b) { return a + b; }
     void Fail() { throw new InvalidOperationException("broken script"); }
     string Describe(int i, float f, bool b, object o, string s) { return i + "|" + f + "|" + b + "|" + o + "|" + s; }
 }
@@ -56,6 +57,9 @@ public class BridgeTests
             Assert.Null(tools.InvokeMethod(script, MethodIndex("Fail"), new object[0]));
             Assert.Contains("broken script", log.Text);
         }
+        var methodTools = (MethodTools)tools;
+        Assert.True(methodTools.HasScriptingMethodAttribute(add, TypeInformation.GetClassWrapperFromType(typeof(DescriptionAttribute))));
+        Assert.False(methodTools.HasScriptingMethodAttribute(MethodIndex("Describe"), TypeInformation.GetClassWrapperFromType(typeof(string))));
     }
 
     [Fact]

@@ -122,9 +122,8 @@ namespace WinRTBridge
         {
             var mi = TypeInformation.GetScriptingMethodWrapper(methodIndex);
             var _classWrapper = classWrapper as ScriptingClassWrapper;
-            // True when any parameter has exactly the given class type; derived or base types do
-            // not match.
-            return mi.methodInfo.GetParameters().Any(param => param.ParameterType == _classWrapper.type);
+            // True when the method carries an attribute of the given class type.
+            return mi.methodInfo.GetCustomAttributes(_classWrapper.type, false).Any();
         }
 
         public BridgeInterface.IScriptingClassWrapper GetMethodReturnType(int methodIndex)
