@@ -30,6 +30,9 @@ public class BridgeScript : MonoBehaviour
     string Describe(int i, float f, bool b, object o, string s) { return i + "|" + f + "|" + b + "|" + o + "|" + s; }
 }
 
+public struct Named { public string name; }
+public struct Holder { public int id; public Named inner; }
+
 public class NativeBacked
 {
     public UIntPtr ptr = new UIntPtr(7);
@@ -122,6 +125,9 @@ public class BridgeTests
         IScriptingPinnedArray objects = instantiation.CreateScriptingArray(TypeInformation.GetClassWrapperFromType(typeof(GameObject)), 3);
         Assert.Equal(0, objects.Ptr);
         Assert.Equal(3, objects.Length);
+        IScriptingPinnedArray holders = instantiation.CreateScriptingArray(TypeInformation.GetClassWrapperFromType(typeof(Holder)), 2);
+        Assert.Equal(0, holders.Ptr);
+        Assert.Equal(2, holders.Length);
     }
 
     [Fact]

@@ -61,7 +61,7 @@ namespace WinRTBridge
                 foreach(var a in type.GetTypeInfo().DeclaredFields)
                 {
                     var fieldType = a.FieldType;
-                    if( fieldType.GetTypeInfo().IsClass || fieldType == typeof(bool))
+                    if( fieldType.GetTypeInfo().IsClass || fieldType == typeof(bool) || (!a.IsStatic && !AreNestedFieldsBlittable(fieldType)))
                     {
                         result = false;
                         break;
@@ -70,6 +70,21 @@ namespace WinRTBridge
             }
             m_CachedBlittableTypes[type] = result;
             return result;
+        }
+
+        private static bool AreNestedFieldsBlittable(Type type)
+        {
+            var info = type.GetTypeInfo();
+            if (!info.IsValueType || info.IsPrimitive || info.IsEnum)
+                return true;
+            foreach (var f in info.DeclaredFields)
+            {
+                if (f.IsStatic)
+                    continue;
+                if (f.FieldType.GetTypeInfo().IsClass || f.FieldType == typeof(bool) || !AreNestedFieldsBlittable(f.FieldType))
+                    return false;
+            }
+            return true;
         }
 
         public long Ptr
