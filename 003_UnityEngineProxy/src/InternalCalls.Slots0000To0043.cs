@@ -13,7 +13,7 @@ namespace UnityEngineProxy
             int pointersCount = UnityEngineDelegates.FunctionDefsDictionary.GetPointersCount();
             // A table of any other size means the offsets below could point at the wrong native
             // function, so setup fails outright instead of binding calls to the wrong entries.
-            if (pointersCount != 2407)
+            if (pointersCount != (int)FunctionDefs.kFuncDefCount)
             {
 				throw new System.Exception("Function pointer mismatch !!!!");
             }
