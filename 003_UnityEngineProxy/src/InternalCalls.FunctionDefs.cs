@@ -438,13 +438,6 @@ namespace UnityEngineProxy
 			kWindZone_Get_Custom_PropWindTurbulenceFunc,
 			kWindZone_Get_Custom_PropWindPulseMagnitudeFunc,
 			kWindZone_Get_Custom_PropWindPulseFrequencyFunc,
-			/// <summary>
-			/// This entry sits right after the last function entry, so its value equals the number
-			/// of function entries. There are 2407 entries, numbered 0 to 2406, which makes this
-			/// 2407. It is not a callable function. It is the size for any table indexed by this
-			/// enum. Keep it last, or it will no longer match the count and the function numbers
-			/// after it will shift.
-			/// </summary>
 			kApplication_CUSTOM_GetStreamProgressForLevelByNameFunc,
 			kApplication_CUSTOM_GetStreamProgressForLevelFunc,
 			kCamera_Get_Custom_PropFieldOfViewFunc,
@@ -2465,6 +2458,13 @@ namespace UnityEngineProxy
 			/// </summary>
 			kNavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternalFunc,
 
+			/// <summary>
+			/// This entry sits right after the last function entry, so its value equals the number
+			/// of function entries. There are 2407 entries, numbered 0 to 2406, which makes this
+			/// 2407. It is not a callable function. It is the size for any table indexed by this
+			/// enum. Keep it last, or it will no longer match the count and the function numbers
+			/// after it will shift.
+			/// </summary>
 			kFuncDefCount
 		};
 
