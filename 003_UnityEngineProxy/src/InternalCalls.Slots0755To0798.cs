@@ -23,7 +23,7 @@ namespace UnityEngineProxy
                 // 6048 is slot 756. Each offset must match the native table layout exactly. A
                 // wrong offset still yields a callable delegate of the same shape, but it silently
                 // invokes a different engine function.
-                AudioReverbZone_Set_Custom_PropRoomHFDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6040)), typeof(D_17_delegateType));
+                AudioReverbZone_Set_Custom_PropRoomHFDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6040)), typeof(D_17_delegateType));
             }
             // Both arguments are passed as plain int-sized values, which is the shape every
             // D_17_delegateType caller in this file relies on.
@@ -33,7 +33,7 @@ namespace UnityEngineProxy
         {
             if (AudioReverbZone_Set_Custom_PropRoomLFDelegate == null)
             {
-                AudioReverbZone_Set_Custom_PropRoomLFDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6048)), typeof(D_17_delegateType));
+                AudioReverbZone_Set_Custom_PropRoomLFDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6048)), typeof(D_17_delegateType));
             }
             AudioReverbZone_Set_Custom_PropRoomLFDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -41,7 +41,7 @@ namespace UnityEngineProxy
         {
             if (AudioReverbZone_Set_Custom_PropReflectionsDelegate == null)
             {
-                AudioReverbZone_Set_Custom_PropReflectionsDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6056)), typeof(D_17_delegateType));
+                AudioReverbZone_Set_Custom_PropReflectionsDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6056)), typeof(D_17_delegateType));
             }
             AudioReverbZone_Set_Custom_PropReflectionsDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -49,7 +49,7 @@ namespace UnityEngineProxy
         {
             if (AudioReverbZone_Set_Custom_PropReverbDelegate == null)
             {
-                AudioReverbZone_Set_Custom_PropReverbDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6064)), typeof(D_17_delegateType));
+                AudioReverbZone_Set_Custom_PropReverbDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6064)), typeof(D_17_delegateType));
             }
             AudioReverbZone_Set_Custom_PropReverbDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -57,7 +57,7 @@ namespace UnityEngineProxy
         {
             if (AudioReverbFilter_Set_Custom_PropReverbPresetDelegate == null)
             {
-                AudioReverbFilter_Set_Custom_PropReverbPresetDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6072)), typeof(D_17_delegateType));
+                AudioReverbFilter_Set_Custom_PropReverbPresetDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6072)), typeof(D_17_delegateType));
             }
             AudioReverbFilter_Set_Custom_PropReverbPresetDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -70,7 +70,7 @@ namespace UnityEngineProxy
         {
             if (Profiler_CUSTOM_BeginSampleDelegate == null)
             {
-                Profiler_CUSTOM_BeginSampleDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6080)), typeof(D_17_delegateType));
+                Profiler_CUSTOM_BeginSampleDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6080)), typeof(D_17_delegateType));
             }
             // The fixed block pins the string so the collector cannot move it while native code
             // reads it. The address is only valid inside this block, so native code must not keep
@@ -90,7 +90,7 @@ namespace UnityEngineProxy
         {
             if (OcclusionArea_CUSTOM_INTERNAL_get_centerDelegate == null)
             {
-                OcclusionArea_CUSTOM_INTERNAL_get_centerDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6088)), typeof(D_17_delegateType));
+                OcclusionArea_CUSTOM_INTERNAL_get_centerDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6088)), typeof(D_17_delegateType));
             }
             OcclusionArea_CUSTOM_INTERNAL_get_centerDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -98,7 +98,7 @@ namespace UnityEngineProxy
         {
             if (OcclusionArea_CUSTOM_INTERNAL_set_centerDelegate == null)
             {
-                OcclusionArea_CUSTOM_INTERNAL_set_centerDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6096)), typeof(D_17_delegateType));
+                OcclusionArea_CUSTOM_INTERNAL_set_centerDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6096)), typeof(D_17_delegateType));
             }
             OcclusionArea_CUSTOM_INTERNAL_set_centerDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -106,7 +106,7 @@ namespace UnityEngineProxy
         {
             if (OcclusionArea_CUSTOM_INTERNAL_get_sizeDelegate == null)
             {
-                OcclusionArea_CUSTOM_INTERNAL_get_sizeDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6104)), typeof(D_17_delegateType));
+                OcclusionArea_CUSTOM_INTERNAL_get_sizeDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6104)), typeof(D_17_delegateType));
             }
             OcclusionArea_CUSTOM_INTERNAL_get_sizeDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -114,7 +114,7 @@ namespace UnityEngineProxy
         {
             if (OcclusionArea_CUSTOM_INTERNAL_set_sizeDelegate == null)
             {
-                OcclusionArea_CUSTOM_INTERNAL_set_sizeDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6112)), typeof(D_17_delegateType));
+                OcclusionArea_CUSTOM_INTERNAL_set_sizeDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6112)), typeof(D_17_delegateType));
             }
             OcclusionArea_CUSTOM_INTERNAL_set_sizeDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -122,7 +122,7 @@ namespace UnityEngineProxy
         {
             if (Shader_Set_Custom_PropMaximumLODDelegate == null)
             {
-                Shader_Set_Custom_PropMaximumLODDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6120)), typeof(D_17_delegateType));
+                Shader_Set_Custom_PropMaximumLODDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6120)), typeof(D_17_delegateType));
             }
             Shader_Set_Custom_PropMaximumLODDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -130,7 +130,7 @@ namespace UnityEngineProxy
         {
             if (Shader_CUSTOM_INTERNAL_CALL_SetGlobalColorDelegate == null)
             {
-                Shader_CUSTOM_INTERNAL_CALL_SetGlobalColorDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6128)), typeof(D_17_delegateType));
+                Shader_CUSTOM_INTERNAL_CALL_SetGlobalColorDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6128)), typeof(D_17_delegateType));
             }
             // The pin must cover the invoke. Moving the call outside the fixed block would hand
             // native code a pointer that the collector is free to invalidate.
@@ -143,7 +143,7 @@ namespace UnityEngineProxy
         {
             if (Shader_CUSTOM_SetGlobalTextureDelegate == null)
             {
-                Shader_CUSTOM_SetGlobalTextureDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6136)), typeof(D_17_delegateType));
+                Shader_CUSTOM_SetGlobalTextureDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6136)), typeof(D_17_delegateType));
             }
             fixed (char*  __p_propertyName = propertyName)
             {
@@ -154,7 +154,7 @@ namespace UnityEngineProxy
         {
             if (Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrixDelegate == null)
             {
-                Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrixDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6144)), typeof(D_17_delegateType));
+                Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrixDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6144)), typeof(D_17_delegateType));
             }
             fixed (char*  __p_propertyName = propertyName)
             {
@@ -165,7 +165,7 @@ namespace UnityEngineProxy
         {
             if (Shader_CUSTOM_SetGlobalTexGenModeDelegate == null)
             {
-                Shader_CUSTOM_SetGlobalTexGenModeDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6152)), typeof(D_17_delegateType));
+                Shader_CUSTOM_SetGlobalTexGenModeDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6152)), typeof(D_17_delegateType));
             }
             fixed (char*  __p_propertyName = propertyName)
             {
@@ -180,7 +180,7 @@ namespace UnityEngineProxy
         {
             if (Texture_CUSTOM_SetGlobalAnisotropicFilteringLimitsDelegate == null)
             {
-                Texture_CUSTOM_SetGlobalAnisotropicFilteringLimitsDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6168)), typeof(D_17_delegateType));
+                Texture_CUSTOM_SetGlobalAnisotropicFilteringLimitsDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6168)), typeof(D_17_delegateType));
             }
             Texture_CUSTOM_SetGlobalAnisotropicFilteringLimitsDelegate.Invoke(forcedMin, globalMax);
         }
@@ -188,7 +188,7 @@ namespace UnityEngineProxy
         {
             if (Texture_Set_Custom_PropFilterModeDelegate == null)
             {
-                Texture_Set_Custom_PropFilterModeDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6176)), typeof(D_17_delegateType));
+                Texture_Set_Custom_PropFilterModeDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6176)), typeof(D_17_delegateType));
             }
             Texture_Set_Custom_PropFilterModeDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -196,7 +196,7 @@ namespace UnityEngineProxy
         {
             if (Texture_Set_Custom_PropAnisoLevelDelegate == null)
             {
-                Texture_Set_Custom_PropAnisoLevelDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6184)), typeof(D_17_delegateType));
+                Texture_Set_Custom_PropAnisoLevelDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6184)), typeof(D_17_delegateType));
             }
             Texture_Set_Custom_PropAnisoLevelDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -204,7 +204,7 @@ namespace UnityEngineProxy
         {
             if (Texture_Set_Custom_PropWrapModeDelegate == null)
             {
-                Texture_Set_Custom_PropWrapModeDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6192)), typeof(D_17_delegateType));
+                Texture_Set_Custom_PropWrapModeDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6192)), typeof(D_17_delegateType));
             }
             Texture_Set_Custom_PropWrapModeDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -216,7 +216,7 @@ namespace UnityEngineProxy
         {
             if (Texture_CUSTOM_Internal_GetTexelSizeDelegate == null)
             {
-                Texture_CUSTOM_Internal_GetTexelSizeDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6200)), typeof(D_17_delegateType));
+                Texture_CUSTOM_Internal_GetTexelSizeDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6200)), typeof(D_17_delegateType));
             }
             Texture_CUSTOM_Internal_GetTexelSizeDelegate.Invoke( tex != null ? ((UnityEngine.Object)tex).m_CachedPtr : 0, output);
         }
@@ -227,7 +227,7 @@ namespace UnityEngineProxy
         {
             if (Texture2D_CUSTOM_UpdateExternalTextureDelegate == null)
             {
-                Texture2D_CUSTOM_UpdateExternalTextureDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6208)), typeof(D_17_delegateType));
+                Texture2D_CUSTOM_UpdateExternalTextureDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6208)), typeof(D_17_delegateType));
             }
             Texture2D_CUSTOM_UpdateExternalTextureDelegate.Invoke(self!=null ? ((UnityEngine.Object)self).m_CachedPtr : 0, nativeTex);
         }
@@ -235,7 +235,7 @@ namespace UnityEngineProxy
         {
             if (Cubemap_CUSTOM_SmoothEdgesDelegate == null)
             {
-                Cubemap_CUSTOM_SmoothEdgesDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6216)), typeof(D_17_delegateType));
+                Cubemap_CUSTOM_SmoothEdgesDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6216)), typeof(D_17_delegateType));
             }
             Cubemap_CUSTOM_SmoothEdgesDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, smoothRegionWidthInPixels);
         }
@@ -248,7 +248,7 @@ namespace UnityEngineProxy
         {
             if (MeshFilter_Set_Custom_PropMeshDelegate == null)
             {
-                MeshFilter_Set_Custom_PropMeshDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6224)), typeof(D_17_delegateType));
+                MeshFilter_Set_Custom_PropMeshDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6224)), typeof(D_17_delegateType));
             }
             MeshFilter_Set_Custom_PropMeshDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : 0);
         }
@@ -256,7 +256,7 @@ namespace UnityEngineProxy
         {
             if (MeshFilter_Set_Custom_PropSharedMeshDelegate == null)
             {
-                MeshFilter_Set_Custom_PropSharedMeshDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6232)), typeof(D_17_delegateType));
+                MeshFilter_Set_Custom_PropSharedMeshDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6232)), typeof(D_17_delegateType));
             }
             MeshFilter_Set_Custom_PropSharedMeshDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue!=null ?  ((UnityEngine.Object)paramValue).m_CachedPtr : 0);
         }
@@ -264,7 +264,7 @@ namespace UnityEngineProxy
         {
             if (Mesh_CUSTOM_INTERNAL_get_boundsDelegate == null)
             {
-                Mesh_CUSTOM_INTERNAL_get_boundsDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6240)), typeof(D_17_delegateType));
+                Mesh_CUSTOM_INTERNAL_get_boundsDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6240)), typeof(D_17_delegateType));
             }
             Mesh_CUSTOM_INTERNAL_get_boundsDelegate.Invoke(self !=null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -272,7 +272,7 @@ namespace UnityEngineProxy
         {
             if (Mesh_CUSTOM_INTERNAL_set_boundsDelegate == null)
             {
-                Mesh_CUSTOM_INTERNAL_set_boundsDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6248)), typeof(D_17_delegateType));
+                Mesh_CUSTOM_INTERNAL_set_boundsDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6248)), typeof(D_17_delegateType));
             }
             Mesh_CUSTOM_INTERNAL_set_boundsDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -280,7 +280,7 @@ namespace UnityEngineProxy
         {
             if (Mesh_Set_Custom_PropSubMeshCountDelegate == null)
             {
-                Mesh_Set_Custom_PropSubMeshCountDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6256)), typeof(D_17_delegateType));
+                Mesh_Set_Custom_PropSubMeshCountDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6256)), typeof(D_17_delegateType));
             }
             Mesh_Set_Custom_PropSubMeshCountDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -288,7 +288,7 @@ namespace UnityEngineProxy
         {
             if (SkinnedMeshRenderer_Set_Custom_PropRootBoneDelegate == null)
             {
-                SkinnedMeshRenderer_Set_Custom_PropRootBoneDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6264)), typeof(D_17_delegateType));
+                SkinnedMeshRenderer_Set_Custom_PropRootBoneDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6264)), typeof(D_17_delegateType));
             }
             SkinnedMeshRenderer_Set_Custom_PropRootBoneDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : 0);
         }
@@ -296,7 +296,7 @@ namespace UnityEngineProxy
         {
             if (SkinnedMeshRenderer_Set_Custom_PropQualityDelegate == null)
             {
-                SkinnedMeshRenderer_Set_Custom_PropQualityDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6272)), typeof(D_17_delegateType));
+                SkinnedMeshRenderer_Set_Custom_PropQualityDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6272)), typeof(D_17_delegateType));
             }
             SkinnedMeshRenderer_Set_Custom_PropQualityDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -304,7 +304,7 @@ namespace UnityEngineProxy
         {
             if (SkinnedMeshRenderer_Set_Custom_PropSharedMeshDelegate == null)
             {
-                SkinnedMeshRenderer_Set_Custom_PropSharedMeshDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6280)), typeof(D_17_delegateType));
+                SkinnedMeshRenderer_Set_Custom_PropSharedMeshDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6280)), typeof(D_17_delegateType));
             }
             SkinnedMeshRenderer_Set_Custom_PropSharedMeshDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : 0);
         }
@@ -312,7 +312,7 @@ namespace UnityEngineProxy
         {
             if (SkinnedMeshRenderer_CUSTOM_INTERNAL_get_localBoundsDelegate == null)
             {
-                SkinnedMeshRenderer_CUSTOM_INTERNAL_get_localBoundsDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6288)), typeof(D_17_delegateType));
+                SkinnedMeshRenderer_CUSTOM_INTERNAL_get_localBoundsDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6288)), typeof(D_17_delegateType));
             }
             SkinnedMeshRenderer_CUSTOM_INTERNAL_get_localBoundsDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -320,7 +320,7 @@ namespace UnityEngineProxy
         {
             if (SkinnedMeshRenderer_CUSTOM_INTERNAL_set_localBoundsDelegate == null)
             {
-                SkinnedMeshRenderer_CUSTOM_INTERNAL_set_localBoundsDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6296)), typeof(D_17_delegateType));
+                SkinnedMeshRenderer_CUSTOM_INTERNAL_set_localBoundsDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6296)), typeof(D_17_delegateType));
             }
             SkinnedMeshRenderer_CUSTOM_INTERNAL_set_localBoundsDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -332,7 +332,7 @@ namespace UnityEngineProxy
         {
             if (SkinnedMeshRenderer_CUSTOM_BakeMeshDelegate == null)
             {
-                SkinnedMeshRenderer_CUSTOM_BakeMeshDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6304)), typeof(D_17_delegateType));
+                SkinnedMeshRenderer_CUSTOM_BakeMeshDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6304)), typeof(D_17_delegateType));
             }
             SkinnedMeshRenderer_CUSTOM_BakeMeshDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, mesh!=null? ((UnityEngine.Object)mesh).m_CachedPtr : 0);
         }
@@ -340,7 +340,7 @@ namespace UnityEngineProxy
         {
             if (Material_Set_Custom_PropShaderDelegate == null)
             {
-                Material_Set_Custom_PropShaderDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6312)), typeof(D_17_delegateType));
+                Material_Set_Custom_PropShaderDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6312)), typeof(D_17_delegateType));
             }
             Material_Set_Custom_PropShaderDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : 0);
         }
@@ -348,7 +348,7 @@ namespace UnityEngineProxy
         {
             if (Material_Set_Custom_PropRenderQueueDelegate == null)
             {
-                Material_Set_Custom_PropRenderQueueDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6320)), typeof(D_17_delegateType));
+                Material_Set_Custom_PropRenderQueueDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6320)), typeof(D_17_delegateType));
             }
             Material_Set_Custom_PropRenderQueueDelegate.Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -361,7 +361,7 @@ namespace UnityEngineProxy
         {
             if (Material_CUSTOM_CopyPropertiesFromMaterialDelegate == null)
             {
-                Material_CUSTOM_CopyPropertiesFromMaterialDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6328)), typeof(D_17_delegateType));
+                Material_CUSTOM_CopyPropertiesFromMaterialDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6328)), typeof(D_17_delegateType));
             }
             Material_CUSTOM_CopyPropertiesFromMaterialDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, mat != null ? ((UnityEngine.Object)mat).m_CachedPtr : 0);
         }
@@ -369,7 +369,7 @@ namespace UnityEngineProxy
         {
             if (LensFlare_Set_Custom_PropFlareDelegate == null)
             {
-                LensFlare_Set_Custom_PropFlareDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6336)), typeof(D_17_delegateType));
+                LensFlare_Set_Custom_PropFlareDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6336)), typeof(D_17_delegateType));
             }
             LensFlare_Set_Custom_PropFlareDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : 0);
         }
@@ -377,7 +377,7 @@ namespace UnityEngineProxy
         {
             if (LensFlare_CUSTOM_INTERNAL_get_colorDelegate == null)
             {
-                LensFlare_CUSTOM_INTERNAL_get_colorDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6344)), typeof(D_17_delegateType));
+                LensFlare_CUSTOM_INTERNAL_get_colorDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6344)), typeof(D_17_delegateType));
             }
             LensFlare_CUSTOM_INTERNAL_get_colorDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -385,7 +385,7 @@ namespace UnityEngineProxy
         {
             if (LensFlare_CUSTOM_INTERNAL_set_colorDelegate == null)
             {
-                LensFlare_CUSTOM_INTERNAL_set_colorDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6352)), typeof(D_17_delegateType));
+                LensFlare_CUSTOM_INTERNAL_set_colorDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6352)), typeof(D_17_delegateType));
             }
             LensFlare_CUSTOM_INTERNAL_set_colorDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -393,7 +393,7 @@ namespace UnityEngineProxy
         {
             if (Renderer_Set_Custom_PropStaticBatchRootTransformDelegate == null)
             {
-                Renderer_Set_Custom_PropStaticBatchRootTransformDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6360)), typeof(D_17_delegateType));
+                Renderer_Set_Custom_PropStaticBatchRootTransformDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6360)), typeof(D_17_delegateType));
             }
             Renderer_Set_Custom_PropStaticBatchRootTransformDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : 0);
         }
@@ -406,7 +406,7 @@ namespace UnityEngineProxy
         {
                if (Renderer_CUSTOM_INTERNAL_get_worldToLocalMatrixDelegate == null)
             {
-                Renderer_CUSTOM_INTERNAL_get_worldToLocalMatrixDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6368)), typeof(D_17_delegateType));
+                Renderer_CUSTOM_INTERNAL_get_worldToLocalMatrixDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6368)), typeof(D_17_delegateType));
             }
             Renderer_CUSTOM_INTERNAL_get_worldToLocalMatrixDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -414,7 +414,7 @@ namespace UnityEngineProxy
         {
                 if (Renderer_CUSTOM_INTERNAL_get_localToWorldMatrixDelegate == null)
             {
-                Renderer_CUSTOM_INTERNAL_get_localToWorldMatrixDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6376)), typeof(D_17_delegateType));
+                Renderer_CUSTOM_INTERNAL_get_localToWorldMatrixDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6376)), typeof(D_17_delegateType));
             }
             Renderer_CUSTOM_INTERNAL_get_localToWorldMatrixDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
@@ -422,7 +422,7 @@ namespace UnityEngineProxy
         {
             if (Renderer_Set_Custom_PropMaterialDelegate == null)
             {
-                Renderer_Set_Custom_PropMaterialDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)(nuint)funcPointers + 6384)), typeof(D_17_delegateType));
+                Renderer_Set_Custom_PropMaterialDelegate = (D_17_delegateType)System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 6384)), typeof(D_17_delegateType));
             }
             Renderer_Set_Custom_PropMaterialDelegate.Invoke( self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : 0);
         }

@@ -26,7 +26,7 @@ namespace UnityEngineProxy
                 // and the offsets in this file step by 8. For example, 7088 / 8 = 886, so this is
                 // slot 886 counting from zero. In a 32-bit process, new IntPtr(long) throws
                 // OverflowException when the stored value does not fit in 32 bits.
-                Rigidbody_CUSTOM_INTERNAL_get_inertiaTensorDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7088)), typeof(D_17_delegateType));
+                Rigidbody_CUSTOM_INTERNAL_get_inertiaTensorDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7088)), typeof(D_17_delegateType));
             }
             // A null self is sent as handle 0 instead of being dereferenced. A non-null self that
             // is not a UnityEngine.Object throws InvalidCastException here, before any native code
@@ -48,7 +48,7 @@ namespace UnityEngineProxy
                 // functions at both slots must take a handle followed by one Int32. A function
                 // with any other signature would be called with the wrong arguments and no managed
                 // error would be raised.
-                Rigidbody_CUSTOM_INTERNAL_set_inertiaTensorDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7096)), typeof(D_17_delegateType));
+                Rigidbody_CUSTOM_INTERNAL_set_inertiaTensorDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7096)), typeof(D_17_delegateType));
             }
             // The write happens only inside the native function. Nothing is cached on the managed
             // side, so a following get reads whatever the engine now holds.
@@ -59,7 +59,7 @@ namespace UnityEngineProxy
         {
             if (Rigidbody_CUSTOM_INTERNAL_get_positionDelegate == null)
             {
-                Rigidbody_CUSTOM_INTERNAL_get_positionDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7104)), typeof(D_17_delegateType));
+                Rigidbody_CUSTOM_INTERNAL_get_positionDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7104)), typeof(D_17_delegateType));
             }
             Rigidbody_CUSTOM_INTERNAL_get_positionDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -68,7 +68,7 @@ namespace UnityEngineProxy
         {
             if (Rigidbody_CUSTOM_INTERNAL_set_positionDelegate == null)
             {
-                Rigidbody_CUSTOM_INTERNAL_set_positionDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7112)), typeof(D_17_delegateType));
+                Rigidbody_CUSTOM_INTERNAL_set_positionDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7112)), typeof(D_17_delegateType));
             }
             Rigidbody_CUSTOM_INTERNAL_set_positionDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -81,7 +81,7 @@ namespace UnityEngineProxy
         {
             if (Rigidbody_CUSTOM_INTERNAL_get_rotationDelegate == null)
             {
-                Rigidbody_CUSTOM_INTERNAL_get_rotationDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7120)), typeof(D_17_delegateType));
+                Rigidbody_CUSTOM_INTERNAL_get_rotationDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7120)), typeof(D_17_delegateType));
             }
             Rigidbody_CUSTOM_INTERNAL_get_rotationDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -90,7 +90,7 @@ namespace UnityEngineProxy
         {
             if (Rigidbody_CUSTOM_INTERNAL_set_rotationDelegate == null)
             {
-                Rigidbody_CUSTOM_INTERNAL_set_rotationDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7128)), typeof(D_17_delegateType));
+                Rigidbody_CUSTOM_INTERNAL_set_rotationDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7128)), typeof(D_17_delegateType));
             }
             Rigidbody_CUSTOM_INTERNAL_set_rotationDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -104,7 +104,7 @@ namespace UnityEngineProxy
         {
             if (Rigidbody_CUSTOM_INTERNAL_CALL_MovePositionDelegate == null)
             {
-                Rigidbody_CUSTOM_INTERNAL_CALL_MovePositionDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7136)), typeof(D_17_delegateType));
+                Rigidbody_CUSTOM_INTERNAL_CALL_MovePositionDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7136)), typeof(D_17_delegateType));
             }
             Rigidbody_CUSTOM_INTERNAL_CALL_MovePositionDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, position);
         }
@@ -113,7 +113,7 @@ namespace UnityEngineProxy
         {
             if (Rigidbody_CUSTOM_INTERNAL_CALL_MoveRotationDelegate == null)
             {
-                Rigidbody_CUSTOM_INTERNAL_CALL_MoveRotationDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7144)), typeof(D_17_delegateType));
+                Rigidbody_CUSTOM_INTERNAL_CALL_MoveRotationDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7144)), typeof(D_17_delegateType));
             }
             Rigidbody_CUSTOM_INTERNAL_CALL_MoveRotationDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, rot);
         }
@@ -127,7 +127,7 @@ namespace UnityEngineProxy
         {
             if (Rigidbody_Set_Custom_PropInterpolationDelegate == null)
             {
-                Rigidbody_Set_Custom_PropInterpolationDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7152)), typeof(D_17_delegateType));
+                Rigidbody_Set_Custom_PropInterpolationDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7152)), typeof(D_17_delegateType));
             }
             Rigidbody_Set_Custom_PropInterpolationDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -140,7 +140,7 @@ namespace UnityEngineProxy
         {
             if (Rigidbody_Set_Custom_PropSolverIterationCountDelegate == null)
             {
-                Rigidbody_Set_Custom_PropSolverIterationCountDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7160)), typeof(D_17_delegateType));
+                Rigidbody_Set_Custom_PropSolverIterationCountDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7160)), typeof(D_17_delegateType));
             }
             Rigidbody_Set_Custom_PropSolverIterationCountDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -154,7 +154,7 @@ namespace UnityEngineProxy
         {
             if (Joint_Set_Custom_PropConnectedBodyDelegate == null)
             {
-                Joint_Set_Custom_PropConnectedBodyDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7168)), typeof(D_17_delegateType));
+                Joint_Set_Custom_PropConnectedBodyDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7168)), typeof(D_17_delegateType));
             }
             // Both arguments are turned into handles the same way. A null connected body is sent
             // as 0 in the second position, just as a null self is sent as 0 in the first.
@@ -169,7 +169,7 @@ namespace UnityEngineProxy
         {
             if (Joint_CUSTOM_INTERNAL_get_axisDelegate == null)
             {
-                Joint_CUSTOM_INTERNAL_get_axisDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7176)), typeof(D_17_delegateType));
+                Joint_CUSTOM_INTERNAL_get_axisDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7176)), typeof(D_17_delegateType));
             }
             Joint_CUSTOM_INTERNAL_get_axisDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -178,7 +178,7 @@ namespace UnityEngineProxy
         {
             if (Joint_CUSTOM_INTERNAL_set_axisDelegate == null)
             {
-                Joint_CUSTOM_INTERNAL_set_axisDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7184)), typeof(D_17_delegateType));
+                Joint_CUSTOM_INTERNAL_set_axisDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7184)), typeof(D_17_delegateType));
             }
             Joint_CUSTOM_INTERNAL_set_axisDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -187,7 +187,7 @@ namespace UnityEngineProxy
         {
             if (Joint_CUSTOM_INTERNAL_get_anchorDelegate == null)
             {
-                Joint_CUSTOM_INTERNAL_get_anchorDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7192)), typeof(D_17_delegateType));
+                Joint_CUSTOM_INTERNAL_get_anchorDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7192)), typeof(D_17_delegateType));
             }
             Joint_CUSTOM_INTERNAL_get_anchorDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -196,7 +196,7 @@ namespace UnityEngineProxy
         {
             if (Joint_CUSTOM_INTERNAL_set_anchorDelegate == null)
             {
-                Joint_CUSTOM_INTERNAL_set_anchorDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7200)), typeof(D_17_delegateType));
+                Joint_CUSTOM_INTERNAL_set_anchorDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7200)), typeof(D_17_delegateType));
             }
             Joint_CUSTOM_INTERNAL_set_anchorDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -209,7 +209,7 @@ namespace UnityEngineProxy
         {
             if (HingeJoint_CUSTOM_INTERNAL_get_motorDelegate == null)
             {
-                HingeJoint_CUSTOM_INTERNAL_get_motorDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7208)), typeof(D_17_delegateType));
+                HingeJoint_CUSTOM_INTERNAL_get_motorDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7208)), typeof(D_17_delegateType));
             }
             HingeJoint_CUSTOM_INTERNAL_get_motorDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -218,7 +218,7 @@ namespace UnityEngineProxy
         {
             if (HingeJoint_CUSTOM_INTERNAL_set_motorDelegate == null)
             {
-                HingeJoint_CUSTOM_INTERNAL_set_motorDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7216)), typeof(D_17_delegateType));
+                HingeJoint_CUSTOM_INTERNAL_set_motorDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7216)), typeof(D_17_delegateType));
             }
             HingeJoint_CUSTOM_INTERNAL_set_motorDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -227,7 +227,7 @@ namespace UnityEngineProxy
         {
             if (HingeJoint_CUSTOM_INTERNAL_get_limitsDelegate == null)
             {
-                HingeJoint_CUSTOM_INTERNAL_get_limitsDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7224)), typeof(D_17_delegateType));
+                HingeJoint_CUSTOM_INTERNAL_get_limitsDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7224)), typeof(D_17_delegateType));
             }
             HingeJoint_CUSTOM_INTERNAL_get_limitsDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -236,7 +236,7 @@ namespace UnityEngineProxy
         {
             if (HingeJoint_CUSTOM_INTERNAL_set_limitsDelegate == null)
             {
-                HingeJoint_CUSTOM_INTERNAL_set_limitsDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7232)), typeof(D_17_delegateType));
+                HingeJoint_CUSTOM_INTERNAL_set_limitsDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7232)), typeof(D_17_delegateType));
             }
             HingeJoint_CUSTOM_INTERNAL_set_limitsDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -245,7 +245,7 @@ namespace UnityEngineProxy
         {
             if (HingeJoint_CUSTOM_INTERNAL_get_springDelegate == null)
             {
-                HingeJoint_CUSTOM_INTERNAL_get_springDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7240)), typeof(D_17_delegateType));
+                HingeJoint_CUSTOM_INTERNAL_get_springDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7240)), typeof(D_17_delegateType));
             }
             HingeJoint_CUSTOM_INTERNAL_get_springDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -254,7 +254,7 @@ namespace UnityEngineProxy
         {
             if (HingeJoint_CUSTOM_INTERNAL_set_springDelegate == null)
             {
-                HingeJoint_CUSTOM_INTERNAL_set_springDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7248)), typeof(D_17_delegateType));
+                HingeJoint_CUSTOM_INTERNAL_set_springDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7248)), typeof(D_17_delegateType));
             }
             HingeJoint_CUSTOM_INTERNAL_set_springDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -268,7 +268,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_get_swingAxisDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_get_swingAxisDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7256)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_get_swingAxisDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7256)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_get_swingAxisDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -277,7 +277,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_set_swingAxisDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_set_swingAxisDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7264)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_set_swingAxisDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7264)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_set_swingAxisDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -286,7 +286,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_get_lowTwistLimitDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_get_lowTwistLimitDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7272)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_get_lowTwistLimitDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7272)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_get_lowTwistLimitDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -295,7 +295,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_set_lowTwistLimitDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_set_lowTwistLimitDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7280)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_set_lowTwistLimitDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7280)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_set_lowTwistLimitDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -304,7 +304,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_get_highTwistLimitDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_get_highTwistLimitDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7288)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_get_highTwistLimitDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7288)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_get_highTwistLimitDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -313,7 +313,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_set_highTwistLimitDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_set_highTwistLimitDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7296)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_set_highTwistLimitDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7296)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_set_highTwistLimitDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -322,7 +322,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_get_swing1LimitDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_get_swing1LimitDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7304)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_get_swing1LimitDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7304)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_get_swing1LimitDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -331,7 +331,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_set_swing1LimitDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_set_swing1LimitDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7312)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_set_swing1LimitDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7312)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_set_swing1LimitDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -340,7 +340,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_get_swing2LimitDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_get_swing2LimitDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7320)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_get_swing2LimitDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7320)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_get_swing2LimitDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -349,7 +349,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_set_swing2LimitDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_set_swing2LimitDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7328)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_set_swing2LimitDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7328)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_set_swing2LimitDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -358,7 +358,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_get_targetRotationDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_get_targetRotationDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7336)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_get_targetRotationDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7336)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_get_targetRotationDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -367,7 +367,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_set_targetRotationDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_set_targetRotationDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7344)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_set_targetRotationDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7344)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_set_targetRotationDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -376,7 +376,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_get_targetAngularVelocityDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_get_targetAngularVelocityDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7352)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_get_targetAngularVelocityDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7352)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_get_targetAngularVelocityDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -385,7 +385,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_set_targetAngularVelocityDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_set_targetAngularVelocityDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7360)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_set_targetAngularVelocityDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7360)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_set_targetAngularVelocityDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -394,7 +394,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_get_rotationDriveDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_get_rotationDriveDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7368)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_get_rotationDriveDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7368)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_get_rotationDriveDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -403,7 +403,7 @@ namespace UnityEngineProxy
         {
             if (CharacterJoint_CUSTOM_INTERNAL_set_rotationDriveDelegate == null)
             {
-                CharacterJoint_CUSTOM_INTERNAL_set_rotationDriveDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7376)), typeof(D_17_delegateType));
+                CharacterJoint_CUSTOM_INTERNAL_set_rotationDriveDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7376)), typeof(D_17_delegateType));
             }
             CharacterJoint_CUSTOM_INTERNAL_set_rotationDriveDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -416,7 +416,7 @@ namespace UnityEngineProxy
         {
             if (ConfigurableJoint_CUSTOM_INTERNAL_get_secondaryAxisDelegate == null)
             {
-                ConfigurableJoint_CUSTOM_INTERNAL_get_secondaryAxisDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7384)), typeof(D_17_delegateType));
+                ConfigurableJoint_CUSTOM_INTERNAL_get_secondaryAxisDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7384)), typeof(D_17_delegateType));
             }
             ConfigurableJoint_CUSTOM_INTERNAL_get_secondaryAxisDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -425,7 +425,7 @@ namespace UnityEngineProxy
         {
             if (ConfigurableJoint_CUSTOM_INTERNAL_set_secondaryAxisDelegate == null)
             {
-                ConfigurableJoint_CUSTOM_INTERNAL_set_secondaryAxisDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7392)), typeof(D_17_delegateType));
+                ConfigurableJoint_CUSTOM_INTERNAL_set_secondaryAxisDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7392)), typeof(D_17_delegateType));
             }
             ConfigurableJoint_CUSTOM_INTERNAL_set_secondaryAxisDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -439,7 +439,7 @@ namespace UnityEngineProxy
         {
             if (ConfigurableJoint_Set_Custom_PropXMotionDelegate == null)
             {
-                ConfigurableJoint_Set_Custom_PropXMotionDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7400)), typeof(D_17_delegateType));
+                ConfigurableJoint_Set_Custom_PropXMotionDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7400)), typeof(D_17_delegateType));
             }
             // The motion mode arrives as a plain Int32. An out-of-range value is not caught here
             // and is passed straight to the native setter.
@@ -450,7 +450,7 @@ namespace UnityEngineProxy
         {
             if (ConfigurableJoint_Set_Custom_PropYMotionDelegate == null)
             {
-                ConfigurableJoint_Set_Custom_PropYMotionDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7408)), typeof(D_17_delegateType));
+                ConfigurableJoint_Set_Custom_PropYMotionDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7408)), typeof(D_17_delegateType));
             }
             ConfigurableJoint_Set_Custom_PropYMotionDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }
@@ -459,7 +459,7 @@ namespace UnityEngineProxy
         {
             if (ConfigurableJoint_Set_Custom_PropZMotionDelegate == null)
             {
-                ConfigurableJoint_Set_Custom_PropZMotionDelegate = (D_17_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7416)), typeof(D_17_delegateType));
+                ConfigurableJoint_Set_Custom_PropZMotionDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(System.Int64*)((System.IntPtr)funcPointers + 7416)), typeof(D_17_delegateType));
             }
             ConfigurableJoint_Set_Custom_PropZMotionDelegate((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : (System.Int32)0, paramValue);
         }

@@ -16,7 +16,7 @@ namespace UnityEngineProxy
 			// so two threads may both build one for the same slot; the last write wins and both
 			// results wrap the same function pointer.
 			if (TerrainData_CUSTOM_HasUserDelegate == null)
-				TerrainData_CUSTOM_HasUserDelegate = (D_29_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1509]), typeof(D_29_delegateType));
+				TerrainData_CUSTOM_HasUserDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1509]), typeof(D_29_delegateType));
 			// Only the cached native pointer crosses the boundary; the managed wrapper stays on
 			// this side.
 			return TerrainData_CUSTOM_HasUserDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (user != null ? ((UnityEngine.Object)user).m_CachedPtr : 0));
@@ -32,7 +32,7 @@ namespace UnityEngineProxy
 			// Same lazy, unlocked caching as the other calls; funcPointers must already be filled
 			// before the first call.
 			if (Caching_CUSTOM_IsVersionCachedDelegate == null)
-				Caching_CUSTOM_IsVersionCachedDelegate = (D_29_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1510]), typeof(D_29_delegateType));
+				Caching_CUSTOM_IsVersionCachedDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1510]), typeof(D_29_delegateType));
 			// Pinning the string keeps the GC from moving it while native code reads the
 			// characters. The fixed statement has no braces, so the pin covers only the return
 			// statement that follows. A null url yields a null pointer, which is passed as 0. The
@@ -47,7 +47,7 @@ namespace UnityEngineProxy
 		public static unsafe bool Caching_CUSTOM_MarkAsUsed (System.String url, System.Int32 version) {
 
 			if (Caching_CUSTOM_MarkAsUsedDelegate == null)
-				Caching_CUSTOM_MarkAsUsedDelegate = (D_29_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1511]), typeof(D_29_delegateType));
+				Caching_CUSTOM_MarkAsUsedDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1511]), typeof(D_29_delegateType));
 			// The string stays pinned only for the duration of the native call; native code must
 			// not keep the pointer after it returns.
 			fixed (char* ptr_0=url)
@@ -60,7 +60,7 @@ namespace UnityEngineProxy
 		public static unsafe bool Camera_CUSTOM_IsFiltered (System.Object self, System.Object go) {
 
 			if (Camera_CUSTOM_IsFilteredDelegate == null)
-				Camera_CUSTOM_IsFilteredDelegate = (D_29_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1512]), typeof(D_29_delegateType));
+				Camera_CUSTOM_IsFilteredDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1512]), typeof(D_29_delegateType));
 			return Camera_CUSTOM_IsFilteredDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (go != null ? ((UnityEngine.Object)go).m_CachedPtr : 0));
 		}
 
@@ -70,7 +70,7 @@ namespace UnityEngineProxy
 		public static unsafe bool MonoBehaviour_CUSTOM_IsInvoking (System.Object self, System.String methodName) {
 
 			if (MonoBehaviour_CUSTOM_IsInvokingDelegate == null)
-				MonoBehaviour_CUSTOM_IsInvokingDelegate = (D_29_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1513]), typeof(D_29_delegateType));
+				MonoBehaviour_CUSTOM_IsInvokingDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1513]), typeof(D_29_delegateType));
 			// A null methodName pins to a null pointer and reaches native code as 0.
 			fixed (char* ptr_0=methodName)
 			return MonoBehaviour_CUSTOM_IsInvokingDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), ((Int32)ptr_0));
@@ -83,7 +83,7 @@ namespace UnityEngineProxy
 		public static unsafe bool Component_CUSTOM_CompareTag (System.Object self, System.String tag) {
 
 			if (Component_CUSTOM_CompareTagDelegate == null)
-				Component_CUSTOM_CompareTagDelegate = (D_29_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1514]), typeof(D_29_delegateType));
+				Component_CUSTOM_CompareTagDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1514]), typeof(D_29_delegateType));
 			fixed (char* ptr_0=tag)
 			return Component_CUSTOM_CompareTagDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), ((Int32)ptr_0));
 		}
@@ -95,7 +95,7 @@ namespace UnityEngineProxy
 		public static unsafe bool GameObject_CUSTOM_CompareTag (System.Object self, System.String tag) {
 
 			if (GameObject_CUSTOM_CompareTagDelegate == null)
-				GameObject_CUSTOM_CompareTagDelegate = (D_29_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1515]), typeof(D_29_delegateType));
+				GameObject_CUSTOM_CompareTagDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1515]), typeof(D_29_delegateType));
 			fixed (char* ptr_0=tag)
 			return GameObject_CUSTOM_CompareTagDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), ((Int32)ptr_0));
 		}
@@ -106,7 +106,7 @@ namespace UnityEngineProxy
 		public static unsafe bool Transform_CUSTOM_IsChildOf (System.Object self, System.Object parent) {
 
 			if (Transform_CUSTOM_IsChildOfDelegate == null)
-				Transform_CUSTOM_IsChildOfDelegate = (D_29_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1516]), typeof(D_29_delegateType));
+				Transform_CUSTOM_IsChildOfDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1516]), typeof(D_29_delegateType));
 			return Transform_CUSTOM_IsChildOfDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (parent != null ? ((UnityEngine.Object)parent).m_CachedPtr : 0));
 		}
 
@@ -116,7 +116,7 @@ namespace UnityEngineProxy
 		public static unsafe bool NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestination (System.Object self, System.Int32 target) {
 
 			if (NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestinationDelegate == null)
-				NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestinationDelegate = (D_29_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1517]), typeof(D_29_delegateType));
+				NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestinationDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1517]), typeof(D_29_delegateType));
 			return NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestinationDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), target);
 		}
 
@@ -126,7 +126,7 @@ namespace UnityEngineProxy
 		public static unsafe bool NavMeshAgent_CUSTOM_INTERNAL_CALL_Warp (System.Object self, System.Int32 newPosition) {
 
 			if (NavMeshAgent_CUSTOM_INTERNAL_CALL_WarpDelegate == null)
-				NavMeshAgent_CUSTOM_INTERNAL_CALL_WarpDelegate = (D_29_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1518]), typeof(D_29_delegateType));
+				NavMeshAgent_CUSTOM_INTERNAL_CALL_WarpDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1518]), typeof(D_29_delegateType));
 			return NavMeshAgent_CUSTOM_INTERNAL_CALL_WarpDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), newPosition);
 		}
 
@@ -136,7 +136,7 @@ namespace UnityEngineProxy
 		public static unsafe bool NavMeshAgent_CUSTOM_FindClosestEdge (System.Object self, System.Int32 hit) {
 
 			if (NavMeshAgent_CUSTOM_FindClosestEdgeDelegate == null)
-				NavMeshAgent_CUSTOM_FindClosestEdgeDelegate = (D_29_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1519]), typeof(D_29_delegateType));
+				NavMeshAgent_CUSTOM_FindClosestEdgeDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1519]), typeof(D_29_delegateType));
 			return NavMeshAgent_CUSTOM_FindClosestEdgeDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), hit);
 		}
 
@@ -147,7 +147,7 @@ namespace UnityEngineProxy
 		public static unsafe bool Animation_CUSTOM_Play (System.Object self, System.String animation, System.Int32 mode) {
 
 			if (Animation_CUSTOM_PlayDelegate == null)
-				Animation_CUSTOM_PlayDelegate = (D_30_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1520]), typeof(D_30_delegateType));
+				Animation_CUSTOM_PlayDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1520]), typeof(D_30_delegateType));
 			// The pin lasts through the call; mode is passed after the string pointer, in that
 			// order.
 			fixed (char* ptr_0=animation)
@@ -160,7 +160,7 @@ namespace UnityEngineProxy
 		public static unsafe bool Texture2D_CUSTOM_Internal_ResizeWH (System.Object self, System.Int32 width, System.Int32 height) {
 
 			if (Texture2D_CUSTOM_Internal_ResizeWHDelegate == null)
-				Texture2D_CUSTOM_Internal_ResizeWHDelegate = (D_30_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1521]), typeof(D_30_delegateType));
+				Texture2D_CUSTOM_Internal_ResizeWHDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1521]), typeof(D_30_delegateType));
 			return Texture2D_CUSTOM_Internal_ResizeWHDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), width, height);
 		}
 
@@ -170,7 +170,7 @@ namespace UnityEngineProxy
 		public static unsafe bool GUIElement_CUSTOM_INTERNAL_CALL_HitTest (System.Object self, System.Int32 screenPosition, System.Object camera) {
 
 			if (GUIElement_CUSTOM_INTERNAL_CALL_HitTestDelegate == null)
-				GUIElement_CUSTOM_INTERNAL_CALL_HitTestDelegate = (D_30_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1522]), typeof(D_30_delegateType));
+				GUIElement_CUSTOM_INTERNAL_CALL_HitTestDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1522]), typeof(D_30_delegateType));
 			return GUIElement_CUSTOM_INTERNAL_CALL_HitTestDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), screenPosition, (camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : 0));
 		}
 
@@ -180,7 +180,7 @@ namespace UnityEngineProxy
 		public static unsafe bool Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRay (System.Int32 ray, System.Int32 bounds, System.Int32 distance) {
 
 			if (Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRayDelegate == null)
-				Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRayDelegate = (D_30_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1523]), typeof(D_30_delegateType));
+				Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRayDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1523]), typeof(D_30_delegateType));
 			return Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRayDelegate(ray, bounds, distance);
 		}
 
@@ -191,7 +191,7 @@ namespace UnityEngineProxy
 		public static unsafe bool Camera_CUSTOM_Internal_RenderToCubemapRT (System.Object self, System.Object cubemap, System.Int32 faceMask) {
 
 			if (Camera_CUSTOM_Internal_RenderToCubemapRTDelegate == null)
-				Camera_CUSTOM_Internal_RenderToCubemapRTDelegate = (D_30_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1524]), typeof(D_30_delegateType));
+				Camera_CUSTOM_Internal_RenderToCubemapRTDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1524]), typeof(D_30_delegateType));
 			return Camera_CUSTOM_Internal_RenderToCubemapRTDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (cubemap != null ? ((UnityEngine.Object)cubemap).m_CachedPtr : 0), faceMask);
 		}
 
@@ -201,7 +201,7 @@ namespace UnityEngineProxy
 		public static unsafe bool Camera_CUSTOM_Internal_RenderToCubemapTexture (System.Object self, System.Object cubemap, System.Int32 faceMask) {
 
 			if (Camera_CUSTOM_Internal_RenderToCubemapTextureDelegate == null)
-				Camera_CUSTOM_Internal_RenderToCubemapTextureDelegate = (D_30_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1525]), typeof(D_30_delegateType));
+				Camera_CUSTOM_Internal_RenderToCubemapTextureDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1525]), typeof(D_30_delegateType));
 			return Camera_CUSTOM_Internal_RenderToCubemapTextureDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (cubemap != null ? ((UnityEngine.Object)cubemap).m_CachedPtr : 0), faceMask);
 		}
 
@@ -211,7 +211,7 @@ namespace UnityEngineProxy
 		public static unsafe bool NavMeshAgent_CUSTOM_INTERNAL_CALL_Raycast (System.Object self, System.Int32 targetPosition, System.Int32 hit) {
 
 			if (NavMeshAgent_CUSTOM_INTERNAL_CALL_RaycastDelegate == null)
-				NavMeshAgent_CUSTOM_INTERNAL_CALL_RaycastDelegate = (D_30_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1526]), typeof(D_30_delegateType));
+				NavMeshAgent_CUSTOM_INTERNAL_CALL_RaycastDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1526]), typeof(D_30_delegateType));
 			return NavMeshAgent_CUSTOM_INTERNAL_CALL_RaycastDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), targetPosition, hit);
 		}
 
@@ -221,7 +221,7 @@ namespace UnityEngineProxy
 		public static unsafe bool NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdge (System.Int32 sourcePosition, System.Int32 hit, System.Int32 passableMask) {
 
 			if (NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdgeDelegate == null)
-				NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdgeDelegate = (D_30_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1527]), typeof(D_30_delegateType));
+				NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdgeDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1527]), typeof(D_30_delegateType));
 			return NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdgeDelegate(sourcePosition, hit, passableMask);
 		}
 
@@ -232,7 +232,7 @@ namespace UnityEngineProxy
 		public static unsafe void Animation_CUSTOM_CrossFade (System.Object self, System.String animation, System.Single fadeLength, System.Int32 mode) {
 
 			if (Animation_CUSTOM_CrossFadeDelegate == null)
-				Animation_CUSTOM_CrossFadeDelegate = (D_31_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1528]), typeof(D_31_delegateType));
+				Animation_CUSTOM_CrossFadeDelegate = (D_31_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1528]), typeof(D_31_delegateType));
 			// The pin covers this single statement, which is a void call with no result to
 			// convert.
 			fixed (char* ptr_0=animation)
@@ -246,7 +246,7 @@ namespace UnityEngineProxy
 		public static unsafe void Animation_CUSTOM_Blend (System.Object self, System.String animation, System.Single targetWeight, System.Single fadeLength) {
 
 			if (Animation_CUSTOM_BlendDelegate == null)
-				Animation_CUSTOM_BlendDelegate = (D_32_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1529]), typeof(D_32_delegateType));
+				Animation_CUSTOM_BlendDelegate = (D_32_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1529]), typeof(D_32_delegateType));
 			// The animation name stays pinned until Blend returns.
 			fixed (char* ptr_0=animation)
 			Animation_CUSTOM_BlendDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), ((Int32)ptr_0), targetWeight, fadeLength);
@@ -258,7 +258,7 @@ namespace UnityEngineProxy
 		public static unsafe void Avatar_CUSTOM_SetMuscleMinMax (System.Object self, System.Int32 muscleId, System.Single min, System.Single max) {
 
 			if (Avatar_CUSTOM_SetMuscleMinMaxDelegate == null)
-				Avatar_CUSTOM_SetMuscleMinMaxDelegate = (D_32_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1530]), typeof(D_32_delegateType));
+				Avatar_CUSTOM_SetMuscleMinMaxDelegate = (D_32_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1530]), typeof(D_32_delegateType));
 			Avatar_CUSTOM_SetMuscleMinMaxDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), muscleId, min, max);
 		}
 
@@ -268,7 +268,7 @@ namespace UnityEngineProxy
 		public static unsafe void MonoBehaviour_CUSTOM_InvokeRepeating (System.Object self, System.String methodName, System.Single time, System.Single repeatRate) {
 
 			if (MonoBehaviour_CUSTOM_InvokeRepeatingDelegate == null)
-				MonoBehaviour_CUSTOM_InvokeRepeatingDelegate = (D_32_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1531]), typeof(D_32_delegateType));
+				MonoBehaviour_CUSTOM_InvokeRepeatingDelegate = (D_32_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1531]), typeof(D_32_delegateType));
 			// Native code must not keep the methodName pointer after the call, because the pin
 			// ends here.
 			fixed (char* ptr_0=methodName)
@@ -282,7 +282,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object Animation_CUSTOM_CrossFadeQueued (System.Object self, System.String animation, System.Single fadeLength, System.Int32 queue, System.Int32 mode) {
 
 			if (Animation_CUSTOM_CrossFadeQueuedDelegate == null)
-				Animation_CUSTOM_CrossFadeQueuedDelegate = (D_33_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1532]), typeof(D_33_delegateType));
+				Animation_CUSTOM_CrossFadeQueuedDelegate = (D_33_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1532]), typeof(D_33_delegateType));
 			// The conversion happens inside the pinned statement, but only the handle depends on
 			// native code.
 			fixed (char* ptr_0=animation)
@@ -295,7 +295,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object Animation_CUSTOM_PlayQueued (System.Object self, System.String animation, System.Int32 queue, System.Int32 mode) {
 
 			if (Animation_CUSTOM_PlayQueuedDelegate == null)
-				Animation_CUSTOM_PlayQueuedDelegate = (D_34_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1533]), typeof(D_34_delegateType));
+				Animation_CUSTOM_PlayQueuedDelegate = (D_34_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1533]), typeof(D_34_delegateType));
 			// Returns the object recovered from the native handle.
 			fixed (char* ptr_0=animation)
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(Animation_CUSTOM_PlayQueuedDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), ((Int32)ptr_0), queue, mode));
@@ -308,7 +308,7 @@ namespace UnityEngineProxy
 		public static unsafe void Animation_CUSTOM_AddClip (System.Object self, System.Object clip, System.String newName, System.Int32 firstFrame, System.Int32 lastFrame, System.Boolean addLoopFrame) {
 
 			if (Animation_CUSTOM_AddClipDelegate == null)
-				Animation_CUSTOM_AddClipDelegate = (D_35_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1534]), typeof(D_35_delegateType));
+				Animation_CUSTOM_AddClipDelegate = (D_35_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1534]), typeof(D_35_delegateType));
 			// A null clip becomes 0 and a null newName becomes a null pointer; native code
 			// receives both as-is.
 			fixed (char* ptr_0=newName)
@@ -322,7 +322,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object Animation_CUSTOM_GetState (System.Object self, System.String name) {
 
 			if (Animation_CUSTOM_GetStateDelegate == null)
-				Animation_CUSTOM_GetStateDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1535]), typeof(D_36_delegateType));
+				Animation_CUSTOM_GetStateDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1535]), typeof(D_36_delegateType));
 			// A null name is passed as 0; what comes back is whatever handle native code returns.
 			fixed (char* ptr_0=name)
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(Animation_CUSTOM_GetStateDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), ((Int32)ptr_0)));
@@ -334,7 +334,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object Animation_CUSTOM_GetStateAtIndex (System.Object self, System.Int32 index) {
 
 			if (Animation_CUSTOM_GetStateAtIndexDelegate == null)
-				Animation_CUSTOM_GetStateAtIndexDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1536]), typeof(D_36_delegateType));
+				Animation_CUSTOM_GetStateAtIndexDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1536]), typeof(D_36_delegateType));
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(Animation_CUSTOM_GetStateAtIndexDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), index));
 		}
 
@@ -344,7 +344,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object Animator_CUSTOM_GetBoneTransform (System.Object self, System.Int32 humanBoneId) {
 
 			if (Animator_CUSTOM_GetBoneTransformDelegate == null)
-				Animator_CUSTOM_GetBoneTransformDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1537]), typeof(D_36_delegateType));
+				Animator_CUSTOM_GetBoneTransformDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1537]), typeof(D_36_delegateType));
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(Animator_CUSTOM_GetBoneTransformDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), humanBoneId));
 		}
 
@@ -354,7 +354,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object AvatarBuilder_CUSTOM_BuildHumanAvatar (System.Object go, System.Int32 monoHumanDescription) {
 
 			if (AvatarBuilder_CUSTOM_BuildHumanAvatarDelegate == null)
-				AvatarBuilder_CUSTOM_BuildHumanAvatarDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1538]), typeof(D_36_delegateType));
+				AvatarBuilder_CUSTOM_BuildHumanAvatarDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1538]), typeof(D_36_delegateType));
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(AvatarBuilder_CUSTOM_BuildHumanAvatarDelegate((go != null ? ((UnityEngine.Object)go).m_CachedPtr : 0), monoHumanDescription));
 		}
 
@@ -364,7 +364,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object AvatarBuilder_CUSTOM_BuildGenericAvatar (System.Object go, System.String rootMotionTransformName) {
 
 			if (AvatarBuilder_CUSTOM_BuildGenericAvatarDelegate == null)
-				AvatarBuilder_CUSTOM_BuildGenericAvatarDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1539]), typeof(D_36_delegateType));
+				AvatarBuilder_CUSTOM_BuildGenericAvatarDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1539]), typeof(D_36_delegateType));
 			fixed (char* ptr_0=rootMotionTransformName)
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(AvatarBuilder_CUSTOM_BuildGenericAvatarDelegate((go != null ? ((UnityEngine.Object)go).m_CachedPtr : 0), ((Int32)ptr_0)));
 		}
@@ -376,7 +376,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object Texture2D_CUSTOM_GetPixels32 (System.Object self, System.Int32 miplevel) {
 
 			if (Texture2D_CUSTOM_GetPixels32Delegate == null)
-				Texture2D_CUSTOM_GetPixels32Delegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1540]), typeof(D_36_delegateType));
+				Texture2D_CUSTOM_GetPixels32Delegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1540]), typeof(D_36_delegateType));
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(Texture2D_CUSTOM_GetPixels32Delegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), miplevel));
 		}
 
@@ -386,7 +386,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object Texture3D_CUSTOM_GetPixels (System.Object self, System.Int32 miplevel) {
 
 			if (Texture3D_CUSTOM_GetPixelsDelegate == null)
-				Texture3D_CUSTOM_GetPixelsDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1541]), typeof(D_36_delegateType));
+				Texture3D_CUSTOM_GetPixelsDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1541]), typeof(D_36_delegateType));
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(Texture3D_CUSTOM_GetPixelsDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), miplevel));
 		}
 
@@ -397,7 +397,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object CombineInstance_CUSTOM_InternalGetMesh (System.Int32 self, System.Int32 instanceID) {
 
 			if (CombineInstance_CUSTOM_InternalGetMeshDelegate == null)
-				CombineInstance_CUSTOM_InternalGetMeshDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1542]), typeof(D_36_delegateType));
+				CombineInstance_CUSTOM_InternalGetMeshDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1542]), typeof(D_36_delegateType));
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(CombineInstance_CUSTOM_InternalGetMeshDelegate(self, instanceID));
 		}
 
@@ -407,7 +407,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object Mesh_CUSTOM_GetTriangles (System.Object self, System.Int32 submesh) {
 
 			if (Mesh_CUSTOM_GetTrianglesDelegate == null)
-				Mesh_CUSTOM_GetTrianglesDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1543]), typeof(D_36_delegateType));
+				Mesh_CUSTOM_GetTrianglesDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1543]), typeof(D_36_delegateType));
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(Mesh_CUSTOM_GetTrianglesDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), submesh));
 		}
 
@@ -417,7 +417,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object Mesh_CUSTOM_GetIndices (System.Object self, System.Int32 submesh) {
 
 			if (Mesh_CUSTOM_GetIndicesDelegate == null)
-				Mesh_CUSTOM_GetIndicesDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1544]), typeof(D_36_delegateType));
+				Mesh_CUSTOM_GetIndicesDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1544]), typeof(D_36_delegateType));
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(Mesh_CUSTOM_GetIndicesDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), submesh));
 		}
 
@@ -427,7 +427,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object Mesh_CUSTOM_GetTriangleStrip (System.Object self, System.Int32 submesh) {
 
 			if (Mesh_CUSTOM_GetTriangleStripDelegate == null)
-				Mesh_CUSTOM_GetTriangleStripDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1545]), typeof(D_36_delegateType));
+				Mesh_CUSTOM_GetTriangleStripDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1545]), typeof(D_36_delegateType));
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(Mesh_CUSTOM_GetTriangleStripDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), submesh));
 		}
 
@@ -437,7 +437,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object Material_CUSTOM_GetTexture (System.Object self, System.String propertyName) {
 
 			if (Material_CUSTOM_GetTextureDelegate == null)
-				Material_CUSTOM_GetTextureDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1546]), typeof(D_36_delegateType));
+				Material_CUSTOM_GetTextureDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1546]), typeof(D_36_delegateType));
 			fixed (char* ptr_0=propertyName)
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(Material_CUSTOM_GetTextureDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), ((Int32)ptr_0)));
 		}
@@ -448,7 +448,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object GUILayer_CUSTOM_INTERNAL_CALL_HitTest (System.Object self, System.Int32 screenPosition) {
 
 			if (GUILayer_CUSTOM_INTERNAL_CALL_HitTestDelegate == null)
-				GUILayer_CUSTOM_INTERNAL_CALL_HitTestDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1547]), typeof(D_36_delegateType));
+				GUILayer_CUSTOM_INTERNAL_CALL_HitTestDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1547]), typeof(D_36_delegateType));
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(GUILayer_CUSTOM_INTERNAL_CALL_HitTestDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), screenPosition));
 		}
 
@@ -458,7 +458,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object TerrainData_CUSTOM_GetAlphamapTexture (System.Object self, System.Int32 index) {
 
 			if (TerrainData_CUSTOM_GetAlphamapTextureDelegate == null)
-				TerrainData_CUSTOM_GetAlphamapTextureDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1548]), typeof(D_36_delegateType));
+				TerrainData_CUSTOM_GetAlphamapTextureDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1548]), typeof(D_36_delegateType));
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(TerrainData_CUSTOM_GetAlphamapTextureDelegate((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), index));
 		}
 
@@ -468,7 +468,7 @@ namespace UnityEngineProxy
 		public static unsafe System.Object Light_CUSTOM_GetLights (System.Int32 type, System.Int32 layer) {
 
 			if (Light_CUSTOM_GetLightsDelegate == null)
-				Light_CUSTOM_GetLightsDelegate = (D_36_delegateType)(object)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1549]), typeof(D_36_delegateType));
+				Light_CUSTOM_GetLightsDelegate = (D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1549]), typeof(D_36_delegateType));
 			// Slot 1549 is the last one in this block; the slots run without gaps from 1509.
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(Light_CUSTOM_GetLightsDelegate(type, layer));
 		}

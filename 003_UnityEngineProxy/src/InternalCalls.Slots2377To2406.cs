@@ -20,7 +20,7 @@ namespace UnityEngineProxy
             // store it, and the last write wins. The cache is only sound if the table slot already
             // holds its final address before the first call.
             if (TerrainData_CUSTOM_INTERNAL_CALL_RemoveTreesDelegate == null)
-                TerrainData_CUSTOM_INTERNAL_CALL_RemoveTreesDelegate = (D_164_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19016)), typeof(D_164_delegateType));
+                TerrainData_CUSTOM_INTERNAL_CALL_RemoveTreesDelegate = (D_164_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19016)), typeof(D_164_delegateType));
             // A Unity object crosses as its cached native pointer, and a null self crosses as 0. A
             // non-null argument that is not a UnityEngine.Object throws InvalidCastException here,
             // before any native code runs.
@@ -30,7 +30,7 @@ namespace UnityEngineProxy
         public static unsafe void TreeRenderer_CUSTOM_Render(object self, object camera, object lights, int arguments)
         {
             if (TreeRenderer_CUSTOM_RenderDelegate == null)
-                TreeRenderer_CUSTOM_RenderDelegate = (D_165_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19024)), typeof(D_165_delegateType));
+                TreeRenderer_CUSTOM_RenderDelegate = (D_165_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19024)), typeof(D_165_delegateType));
             // Here self and the lights array cross as WinRTBridge GC handles, while the camera
             // crosses as its native pointer. Swapping these two conventions would hand the native
             // side a value of the wrong kind.
@@ -40,7 +40,7 @@ namespace UnityEngineProxy
         public static unsafe void TreeRenderer_CUSTOM_RenderShadowCasters(object self, object light, object camera, float meshTreeDistance, int maximumMeshTrees, int layer)
         {
             if (TreeRenderer_CUSTOM_RenderShadowCastersDelegate == null)
-                TreeRenderer_CUSTOM_RenderShadowCastersDelegate = (D_166_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19032)), typeof(D_166_delegateType));
+                TreeRenderer_CUSTOM_RenderShadowCastersDelegate = (D_166_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19032)), typeof(D_166_delegateType));
             // The light and the camera each map to 0 when null. The three numeric arguments are
             // forwarded unchanged, in declared order.
             TreeRenderer_CUSTOM_RenderShadowCastersDelegate(WinRTBridge.GCHandledObjects.ObjectToGCHandle(self), (light != null) ? ((UnityEngine.Object)light).m_CachedPtr : default(int), (camera != null) ? ((UnityEngine.Object)camera).m_CachedPtr : default(int), meshTreeDistance, maximumMeshTrees, layer);
@@ -49,7 +49,7 @@ namespace UnityEngineProxy
         public static unsafe void TreeRenderer_CUSTOM_INTERNAL_CALL_RemoveTrees(object self, int pos, float radius, int prototypeIndex)
         {
             if (TreeRenderer_CUSTOM_INTERNAL_CALL_RemoveTreesDelegate == null)
-                TreeRenderer_CUSTOM_INTERNAL_CALL_RemoveTreesDelegate = (D_167_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19040)), typeof(D_167_delegateType));
+                TreeRenderer_CUSTOM_INTERNAL_CALL_RemoveTreesDelegate = (D_167_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19040)), typeof(D_167_delegateType));
             // This differs from the TerrainData overload above: self crosses as a GC handle, not
             // as m_CachedPtr.
             TreeRenderer_CUSTOM_INTERNAL_CALL_RemoveTreesDelegate(WinRTBridge.GCHandledObjects.ObjectToGCHandle(self), pos, radius, prototypeIndex);
@@ -58,7 +58,7 @@ namespace UnityEngineProxy
         public static unsafe bool Caching_CUSTOM_Authorize(string name, string domain, long size, int expiration, string signature)
         {
             if (Caching_CUSTOM_AuthorizeDelegate == null)
-                Caching_CUSTOM_AuthorizeDelegate = (D_168_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19048)), typeof(D_168_delegateType));
+                Caching_CUSTOM_AuthorizeDelegate = (D_168_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19048)), typeof(D_168_delegateType));
             // The fixed statement pins all three strings so their character buffers cannot move
             // during the native call. Each pointer is valid only inside this block, so the native
             // side must not keep it after returning. A null string yields a null pointer.
@@ -77,7 +77,7 @@ namespace UnityEngineProxy
             // cached field and its own slot, so sharing the type does not share the target
             // function.
             if (Caching_Get_Custom_PropSpaceFreeDelegate == null)
-                Caching_Get_Custom_PropSpaceFreeDelegate = (D_169_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19056)), typeof(D_169_delegateType));
+                Caching_Get_Custom_PropSpaceFreeDelegate = (D_169_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19056)), typeof(D_169_delegateType));
             // The value is returned exactly as the native side reports it, with no conversion or
             // clamping.
             return Caching_Get_Custom_PropSpaceFreeDelegate();
@@ -86,21 +86,21 @@ namespace UnityEngineProxy
         public static unsafe long Caching_Get_Custom_PropMaximumAvailableDiskSpace()
         {
             if (Caching_Get_Custom_PropMaximumAvailableDiskSpaceDelegate == null)
-                Caching_Get_Custom_PropMaximumAvailableDiskSpaceDelegate = (D_169_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19064)), typeof(D_169_delegateType));
+                Caching_Get_Custom_PropMaximumAvailableDiskSpaceDelegate = (D_169_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19064)), typeof(D_169_delegateType));
             return Caching_Get_Custom_PropMaximumAvailableDiskSpaceDelegate();
         }
 
         public static unsafe long Caching_Get_Custom_PropSpaceOccupied()
         {
             if (Caching_Get_Custom_PropSpaceOccupiedDelegate == null)
-                Caching_Get_Custom_PropSpaceOccupiedDelegate = (D_169_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19072)), typeof(D_169_delegateType));
+                Caching_Get_Custom_PropSpaceOccupiedDelegate = (D_169_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19072)), typeof(D_169_delegateType));
             return Caching_Get_Custom_PropSpaceOccupiedDelegate();
         }
 
         public static unsafe void Caching_Set_Custom_PropMaximumAvailableDiskSpace(long paramValue)
         {
             if (Caching_Set_Custom_PropMaximumAvailableDiskSpaceDelegate == null)
-                Caching_Set_Custom_PropMaximumAvailableDiskSpaceDelegate = (D_170_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19080)), typeof(D_170_delegateType));
+                Caching_Set_Custom_PropMaximumAvailableDiskSpaceDelegate = (D_170_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19080)), typeof(D_170_delegateType));
             // The value is forwarded as given. This wrapper performs no range check, so zero or
             // negative values reach native code.
             Caching_Set_Custom_PropMaximumAvailableDiskSpaceDelegate(paramValue);
@@ -109,7 +109,7 @@ namespace UnityEngineProxy
         public static unsafe object Application_CUSTOM_LoadLevelAsync(string monoLevelName, int index, bool additive, bool mustCompleteNextFrame)
         {
             if (Application_CUSTOM_LoadLevelAsyncDelegate == null)
-                Application_CUSTOM_LoadLevelAsyncDelegate = (D_171_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19088)), typeof(D_171_delegateType));
+                Application_CUSTOM_LoadLevelAsyncDelegate = (D_171_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19088)), typeof(D_171_delegateType));
             // The level name is pinned only for the duration of the call, and a null name is
             // passed as a null pointer.
             fixed (char* _tempStrPtr0 = monoLevelName)
@@ -125,7 +125,7 @@ namespace UnityEngineProxy
         public static unsafe void Application_CUSTOM_SetLogCallbackDefined(bool defined, bool threaded)
         {
             if (Application_CUSTOM_SetLogCallbackDefinedDelegate == null)
-                Application_CUSTOM_SetLogCallbackDefinedDelegate = (D_172_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19096)), typeof(D_172_delegateType));
+                Application_CUSTOM_SetLogCallbackDefinedDelegate = (D_172_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19096)), typeof(D_172_delegateType));
             // Both flags are marshalled as one-byte booleans by the D_172 signature.
             Application_CUSTOM_SetLogCallbackDefinedDelegate(defined, threaded);
         }
@@ -133,7 +133,7 @@ namespace UnityEngineProxy
         public static unsafe void Application_CUSTOM_ReplyToUserAuthorizationRequest(bool reply, bool remember)
         {
             if (Application_CUSTOM_ReplyToUserAuthorizationRequestDelegate == null)
-                Application_CUSTOM_ReplyToUserAuthorizationRequestDelegate = (D_172_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19104)), typeof(D_172_delegateType));
+                Application_CUSTOM_ReplyToUserAuthorizationRequestDelegate = (D_172_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19104)), typeof(D_172_delegateType));
             // This wrapper reuses the D_172 signature of SetLogCallbackDefined but points at its
             // own slot.
             Application_CUSTOM_ReplyToUserAuthorizationRequestDelegate(reply, remember);
@@ -142,7 +142,7 @@ namespace UnityEngineProxy
         public static unsafe void ComputeBuffer_CUSTOM_InternalSetData(object self, object data, int elemSize)
         {
             if (ComputeBuffer_CUSTOM_InternalSetDataDelegate == null)
-                ComputeBuffer_CUSTOM_InternalSetDataDelegate = (D_173_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19112)), typeof(D_173_delegateType));
+                ComputeBuffer_CUSTOM_InternalSetDataDelegate = (D_173_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19112)), typeof(D_173_delegateType));
             // The data object crosses as a GC handle, and elemSize is forwarded unchanged. Nothing
             // here checks that elemSize matches the element type of data.
             ComputeBuffer_CUSTOM_InternalSetDataDelegate(WinRTBridge.GCHandledObjects.ObjectToGCHandle(self), WinRTBridge.GCHandledObjects.ObjectToGCHandle(data), elemSize);
@@ -151,7 +151,7 @@ namespace UnityEngineProxy
         public static unsafe void ComputeBuffer_CUSTOM_InternalGetData(object self, object data, int elemSize)
         {
             if (ComputeBuffer_CUSTOM_InternalGetDataDelegate == null)
-                ComputeBuffer_CUSTOM_InternalGetDataDelegate = (D_173_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19120)), typeof(D_173_delegateType));
+                ComputeBuffer_CUSTOM_InternalGetDataDelegate = (D_173_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19120)), typeof(D_173_delegateType));
             // This call is the mirror of InternalSetData. The native side writes into the object
             // behind the data handle instead of reading from it.
             ComputeBuffer_CUSTOM_InternalGetDataDelegate(WinRTBridge.GCHandledObjects.ObjectToGCHandle(self), WinRTBridge.GCHandledObjects.ObjectToGCHandle(data), elemSize);
@@ -160,7 +160,7 @@ namespace UnityEngineProxy
         public static unsafe void ComputeBuffer_CUSTOM_CopyCount(object src, object dst, int dstOffset)
         {
             if (ComputeBuffer_CUSTOM_CopyCountDelegate == null)
-                ComputeBuffer_CUSTOM_CopyCountDelegate = (D_173_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19128)), typeof(D_173_delegateType));
+                ComputeBuffer_CUSTOM_CopyCountDelegate = (D_173_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19128)), typeof(D_173_delegateType));
             // src and dst both cross as GC handles. dstOffset is passed through without
             // validation.
             ComputeBuffer_CUSTOM_CopyCountDelegate(WinRTBridge.GCHandledObjects.ObjectToGCHandle(src), WinRTBridge.GCHandledObjects.ObjectToGCHandle(dst), dstOffset);
@@ -169,7 +169,7 @@ namespace UnityEngineProxy
         public static unsafe void Debug_CUSTOM_INTERNAL_CALL_DrawLine(int start, int end, int color, float duration, bool depthTest)
         {
             if (Debug_CUSTOM_INTERNAL_CALL_DrawLineDelegate == null)
-                Debug_CUSTOM_INTERNAL_CALL_DrawLineDelegate = (D_174_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19136)), typeof(D_174_delegateType));
+                Debug_CUSTOM_INTERNAL_CALL_DrawLineDelegate = (D_174_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19136)), typeof(D_174_delegateType));
             // Position and colour are forwarded as plain int values, unchanged; this wrapper does
             // not interpret them.
             Debug_CUSTOM_INTERNAL_CALL_DrawLineDelegate(start, end, color, duration, depthTest);
@@ -178,7 +178,7 @@ namespace UnityEngineProxy
         public static unsafe object LocationService_Get_Custom_PropLastData(object self)
         {
             if (LocationService_Get_Custom_PropLastDataDelegate == null)
-                LocationService_Get_Custom_PropLastDataDelegate = (D_175_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19144)), typeof(D_175_delegateType));
+                LocationService_Get_Custom_PropLastDataDelegate = (D_175_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19144)), typeof(D_175_delegateType));
             // The native function fills this stack local through the address passed as the first
             // argument. The local must stay in this frame until the call returns.
             UnityEngine.LocationInfo tempRetValue;
@@ -193,7 +193,7 @@ namespace UnityEngineProxy
         public static unsafe object Compass_Get_Custom_PropRawVector(object self)
         {
             if (Compass_Get_Custom_PropRawVectorDelegate == null)
-                Compass_Get_Custom_PropRawVectorDelegate = (D_175_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19152)), typeof(D_175_delegateType));
+                Compass_Get_Custom_PropRawVectorDelegate = (D_175_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19152)), typeof(D_175_delegateType));
             UnityEngine.Vector3 tempRetValue;
             // This uses the same out-pointer pattern as the location getter, but with a
             // Vector3-sized return slot.
@@ -204,7 +204,7 @@ namespace UnityEngineProxy
         public static unsafe void LocationService_CUSTOM_Start(object self, float desiredAccuracyInMeters, float updateDistanceInMeters)
         {
             if (LocationService_CUSTOM_StartDelegate == null)
-                LocationService_CUSTOM_StartDelegate = (D_176_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19160)), typeof(D_176_delegateType));
+                LocationService_CUSTOM_StartDelegate = (D_176_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19160)), typeof(D_176_delegateType));
             // Both accuracy values are forwarded in metres without validation.
             LocationService_CUSTOM_StartDelegate(WinRTBridge.GCHandledObjects.ObjectToGCHandle(self), desiredAccuracyInMeters, updateDistanceInMeters);
         }
@@ -212,7 +212,7 @@ namespace UnityEngineProxy
         public static unsafe double Compass_Get_Custom_PropTimestamp(object self)
         {
             if (Compass_Get_Custom_PropTimestampDelegate == null)
-                Compass_Get_Custom_PropTimestampDelegate = (D_177_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19168)), typeof(D_177_delegateType));
+                Compass_Get_Custom_PropTimestampDelegate = (D_177_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19168)), typeof(D_177_delegateType));
             // The timestamp is returned as the native double, unconverted.
             return Compass_Get_Custom_PropTimestampDelegate(WinRTBridge.GCHandledObjects.ObjectToGCHandle(self));
         }
@@ -220,7 +220,7 @@ namespace UnityEngineProxy
         public static unsafe bool Object_CUSTOM_CompareBaseObjectsInternal(object lhs, object rhs)
         {
             if (Object_CUSTOM_CompareBaseObjectsInternalDelegate == null)
-                Object_CUSTOM_CompareBaseObjectsInternalDelegate = (D_178_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19176)), typeof(D_178_delegateType));
+                Object_CUSTOM_CompareBaseObjectsInternalDelegate = (D_178_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19176)), typeof(D_178_delegateType));
             // Both sides cross as GC handles. How null arguments are compared is decided entirely
             // on the native side.
             return Object_CUSTOM_CompareBaseObjectsInternalDelegate(WinRTBridge.GCHandledObjects.ObjectToGCHandle(lhs), WinRTBridge.GCHandledObjects.ObjectToGCHandle(rhs));
@@ -229,7 +229,7 @@ namespace UnityEngineProxy
         public static unsafe void Component_CUSTOM_SendMessageUpwards(object self, string methodName, object paramValue, int options)
         {
             if (Component_CUSTOM_SendMessageUpwardsDelegate == null)
-                Component_CUSTOM_SendMessageUpwardsDelegate = (D_179_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19184)), typeof(D_179_delegateType));
+                Component_CUSTOM_SendMessageUpwardsDelegate = (D_179_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19184)), typeof(D_179_delegateType));
             // The method name is pinned for the call only. The parameter object crosses as a GC
             // handle, and self as its native pointer, or 0 when null.
             fixed (char* _tempStrPtr0 = methodName)
@@ -241,7 +241,7 @@ namespace UnityEngineProxy
         public static unsafe void Component_CUSTOM_SendMessage(object self, string methodName, object paramValue, int options)
         {
             if (Component_CUSTOM_SendMessageDelegate == null)
-                Component_CUSTOM_SendMessageDelegate = (D_179_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19192)), typeof(D_179_delegateType));
+                Component_CUSTOM_SendMessageDelegate = (D_179_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19192)), typeof(D_179_delegateType));
             fixed (char* _tempStrPtr0 = methodName)
             {
                 // This wrapper has the same shape as SendMessageUpwards and differs only in its
@@ -253,7 +253,7 @@ namespace UnityEngineProxy
         public static unsafe void Component_CUSTOM_BroadcastMessage(object self, string methodName, object parameter, int options)
         {
             if (Component_CUSTOM_BroadcastMessageDelegate == null)
-                Component_CUSTOM_BroadcastMessageDelegate = (D_179_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19200)), typeof(D_179_delegateType));
+                Component_CUSTOM_BroadcastMessageDelegate = (D_179_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19200)), typeof(D_179_delegateType));
             fixed (char* _tempStrPtr0 = methodName)
             {
                 // Broadcast also shares D_179; only the slot selects the native behaviour.
@@ -264,7 +264,7 @@ namespace UnityEngineProxy
         public static unsafe void GameObject_CUSTOM_SendMessageUpwards(object self, string methodName, object paramValue, int options)
         {
             if (GameObject_CUSTOM_SendMessageUpwardsDelegate == null)
-                GameObject_CUSTOM_SendMessageUpwardsDelegate = (D_179_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19208)), typeof(D_179_delegateType));
+                GameObject_CUSTOM_SendMessageUpwardsDelegate = (D_179_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19208)), typeof(D_179_delegateType));
             fixed (char* _tempStrPtr0 = methodName)
             {
                 // The GameObject variants mirror the Component ones but use their own slots.
@@ -275,7 +275,7 @@ namespace UnityEngineProxy
         public static unsafe void GameObject_CUSTOM_SendMessage(object self, string methodName, object paramValue, int options)
         {
             if (GameObject_CUSTOM_SendMessageDelegate == null)
-                GameObject_CUSTOM_SendMessageDelegate = (D_179_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19216)), typeof(D_179_delegateType));
+                GameObject_CUSTOM_SendMessageDelegate = (D_179_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19216)), typeof(D_179_delegateType));
             fixed (char* _tempStrPtr0 = methodName)
             {
                 GameObject_CUSTOM_SendMessageDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : default(int), (int)_tempStrPtr0, WinRTBridge.GCHandledObjects.ObjectToGCHandle(paramValue), options);
@@ -285,7 +285,7 @@ namespace UnityEngineProxy
         public static unsafe void GameObject_CUSTOM_BroadcastMessage(object self, string methodName, object parameter, int options)
         {
             if (GameObject_CUSTOM_BroadcastMessageDelegate == null)
-                GameObject_CUSTOM_BroadcastMessageDelegate = (D_179_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19224)), typeof(D_179_delegateType));
+                GameObject_CUSTOM_BroadcastMessageDelegate = (D_179_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19224)), typeof(D_179_delegateType));
             fixed (char* _tempStrPtr0 = methodName)
             {
                 GameObject_CUSTOM_BroadcastMessageDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : default(int), (int)_tempStrPtr0, WinRTBridge.GCHandledObjects.ObjectToGCHandle(parameter), options);
@@ -295,7 +295,7 @@ namespace UnityEngineProxy
         public static unsafe object GameObject_CUSTOM_GetComponentsInternal(object self, object type, bool isGenericTypeArray, bool recursive, bool includeInactive)
         {
             if (GameObject_CUSTOM_GetComponentsInternalDelegate == null)
-                GameObject_CUSTOM_GetComponentsInternalDelegate = (D_180_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19232)), typeof(D_180_delegateType));
+                GameObject_CUSTOM_GetComponentsInternalDelegate = (D_180_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19232)), typeof(D_180_delegateType));
             // The returned handle is resolved as a pinned array object, not through
             // GCHandleToObject. The native side therefore hands back an array handle, and this
             // wrapper relies on that being so.
@@ -306,7 +306,7 @@ namespace UnityEngineProxy
         public static unsafe bool NavMeshAgent_CUSTOM_INTERNAL_CALL_CalculatePathInternal(object self, int targetPosition, object path)
         {
             if (NavMeshAgent_CUSTOM_INTERNAL_CALL_CalculatePathInternalDelegate == null)
-                NavMeshAgent_CUSTOM_INTERNAL_CALL_CalculatePathInternalDelegate = (D_181_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19240)), typeof(D_181_delegateType));
+                NavMeshAgent_CUSTOM_INTERNAL_CALL_CalculatePathInternalDelegate = (D_181_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19240)), typeof(D_181_delegateType));
             // The path object crosses as a GC handle so the native side can fill it. The returned
             // bool is forwarded unchanged.
             return NavMeshAgent_CUSTOM_INTERNAL_CALL_CalculatePathInternalDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : default(int), targetPosition, WinRTBridge.GCHandledObjects.ObjectToGCHandle(path));
@@ -315,7 +315,7 @@ namespace UnityEngineProxy
         public static unsafe bool NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternal(int sourcePosition, int targetPosition, int passableMask, object path)
         {
             if (NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternalDelegate == null)
-                NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternalDelegate = (D_182_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 19248)), typeof(D_182_delegateType));
+                NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternalDelegate = (D_182_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)funcPointers + 19248)), typeof(D_182_delegateType));
             // Position and mask arguments are forwarded as raw ints in the order the D_182
             // signature declares.
             return NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternalDelegate(sourcePosition, targetPosition, passableMask, WinRTBridge.GCHandledObjects.ObjectToGCHandle(path));
