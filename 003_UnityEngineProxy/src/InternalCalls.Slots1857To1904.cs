@@ -12,8 +12,7 @@ namespace UnityEngineProxy
 			// read only once per wrapper. There is no lock: two threads entering together can both
 			// read the slot and both store a delegate. After the first store, later calls skip
 			// straight to the invocation.
-			bool flag = InternalCalls.NavMeshAgent_Set_Custom_PropHeightDelegate == null;
-			if (flag)
+			if (InternalCalls.NavMeshAgent_Set_Custom_PropHeightDelegate == null)
 			{
 				// The native function table is an array of 64-bit slots starting at funcPointers,
 				// so each byte offset is a slot index times 8. For example, 14856 / 8 is slot
@@ -31,8 +30,7 @@ namespace UnityEngineProxy
 
 		public static unsafe void NavMesh_CUSTOM_SetLayerCost(int layer, float cost)
 		{
-			bool flag = InternalCalls.NavMesh_CUSTOM_SetLayerCostDelegate == null;
-			if (flag)
+			if (InternalCalls.NavMesh_CUSTOM_SetLayerCostDelegate == null)
 			{
 				// This wrapper takes no engine object, so the layer number goes through unchanged
 				// in the first argument where other D_45 wrappers pass a handle. D_45 is shared by
@@ -45,8 +43,7 @@ namespace UnityEngineProxy
 
 		public static unsafe void OffMeshLink_Set_Custom_PropCostOverride(object self, float paramValue)
 		{
-			bool flag = InternalCalls.OffMeshLink_Set_Custom_PropCostOverrideDelegate == null;
-			if (flag)
+			if (InternalCalls.OffMeshLink_Set_Custom_PropCostOverrideDelegate == null)
 			{
 				InternalCalls.OffMeshLink_Set_Custom_PropCostOverrideDelegate = (InternalCalls.D_45_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 14872L)), typeof(InternalCalls.D_45_delegateType));
 			}
@@ -55,8 +52,7 @@ namespace UnityEngineProxy
 
 		public static unsafe void NavMeshObstacle_Set_Custom_PropHeight(object self, float paramValue)
 		{
-			bool flag = InternalCalls.NavMeshObstacle_Set_Custom_PropHeightDelegate == null;
-			if (flag)
+			if (InternalCalls.NavMeshObstacle_Set_Custom_PropHeightDelegate == null)
 			{
 				InternalCalls.NavMeshObstacle_Set_Custom_PropHeightDelegate = (InternalCalls.D_45_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 14880L)), typeof(InternalCalls.D_45_delegateType));
 			}
@@ -65,8 +61,7 @@ namespace UnityEngineProxy
 
 		public static unsafe void NavMeshObstacle_Set_Custom_PropRadius(object self, float paramValue)
 		{
-			bool flag = InternalCalls.NavMeshObstacle_Set_Custom_PropRadiusDelegate == null;
-			if (flag)
+			if (InternalCalls.NavMeshObstacle_Set_Custom_PropRadiusDelegate == null)
 			{
 				InternalCalls.NavMeshObstacle_Set_Custom_PropRadiusDelegate = (InternalCalls.D_45_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 14888L)), typeof(InternalCalls.D_45_delegateType));
 			}
@@ -75,8 +70,7 @@ namespace UnityEngineProxy
 
 		public static unsafe void Animator_CUSTOM_INTERNAL_CALL_MatchTarget(object self, int matchPosition, int matchRotation, int targetBodyPart, int weightMask, float startNormalizedTime, float targetNormalizedTime)
 		{
-			bool flag = InternalCalls.Animator_CUSTOM_INTERNAL_CALL_MatchTargetDelegate == null;
-			if (flag)
+			if (InternalCalls.Animator_CUSTOM_INTERNAL_CALL_MatchTargetDelegate == null)
 			{
 				// D_46 takes a handle, four ints and two floats. The arguments are passed in the
 				// same order as this method's parameters, so reordering the parameters would feed
@@ -88,8 +82,7 @@ namespace UnityEngineProxy
 
 		public static unsafe void Animator_CUSTOM_SetBoolString(object self, string name, bool paramValue)
 		{
-			bool flag = InternalCalls.Animator_CUSTOM_SetBoolStringDelegate == null;
-			if (flag)
+			if (InternalCalls.Animator_CUSTOM_SetBoolStringDelegate == null)
 			{
 				// D_47 is the (int, int, bool) shape. This wrapper and the ID and layer variants
 				// below share it but read separate slots.
@@ -98,29 +91,18 @@ namespace UnityEngineProxy
 			// The fixed statement pins the string's characters so the garbage collector cannot
 			// move them during the native call. The pointer is valid only inside this block, so
 			// the native side must not keep it after returning. A null name gives a null pointer,
-			// and both branches below then pass 0.
+			// which is passed as 0.
 			fixed (char* ptr = name)
 			{
-				char* value;
-				bool flag2 = ptr != null;
-				if (flag2)
-				{
-					value = ptr;
-				}
-				else
-				{
-					value = null;
-				}
 				// The pinned character pointer is narrowed to int to fit the delegate's parameter,
 				// so the native side receives the text's address as a plain integer.
-				InternalCalls.Animator_CUSTOM_SetBoolStringDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)value, paramValue);
+				InternalCalls.Animator_CUSTOM_SetBoolStringDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)ptr, paramValue);
 			}
 		}
 
 		public static unsafe void Animator_CUSTOM_SetBoolID(object self, int id, bool paramValue)
 		{
-			bool flag = InternalCalls.Animator_CUSTOM_SetBoolIDDelegate == null;
-			if (flag)
+			if (InternalCalls.Animator_CUSTOM_SetBoolIDDelegate == null)
 			{
 				InternalCalls.Animator_CUSTOM_SetBoolIDDelegate = (InternalCalls.D_47_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 14912L)), typeof(InternalCalls.D_47_delegateType));
 			}
@@ -133,8 +115,7 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static unsafe void Gizmos_CUSTOM_INTERNAL_CALL_DrawIcon(int center, string name, bool allowScaling)
 		{
-			bool flag = InternalCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate == null;
-			if (flag)
+			if (InternalCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate == null)
 			{
 				InternalCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate = (InternalCalls.D_47_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 14920L)), typeof(InternalCalls.D_47_delegateType));
 			}
@@ -142,24 +123,13 @@ namespace UnityEngineProxy
 			// block ends, and a null name passes 0.
 			fixed (char* ptr = name)
 			{
-				char* value;
-				bool flag2 = ptr != null;
-				if (flag2)
-				{
-					value = ptr;
-				}
-				else
-				{
-					value = null;
-				}
-				InternalCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate(center, (int)value, allowScaling);
+				InternalCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate(center, (int)ptr, allowScaling);
 			}
 		}
 
 		public static unsafe void Physics_CUSTOM_IgnoreLayerCollision(int layer1, int layer2, bool ignore)
 		{
-			bool flag = InternalCalls.Physics_CUSTOM_IgnoreLayerCollisionDelegate == null;
-			if (flag)
+			if (InternalCalls.Physics_CUSTOM_IgnoreLayerCollisionDelegate == null)
 			{
 				InternalCalls.Physics_CUSTOM_IgnoreLayerCollisionDelegate = (InternalCalls.D_47_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 14928L)), typeof(InternalCalls.D_47_delegateType));
 			}
@@ -170,8 +140,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int Animator_CUSTOM_GetIntegerString(object self, string name)
 		{
-			bool flag = InternalCalls.Animator_CUSTOM_GetIntegerStringDelegate == null;
-			if (flag)
+			if (InternalCalls.Animator_CUSTOM_GetIntegerStringDelegate == null)
 			{
 				// D_48 is the (int, int) -> int shape, used for name lookups, ID lookups and plain
 				// two-int queries alike.
@@ -183,27 +152,16 @@ namespace UnityEngineProxy
 			int result;
 			fixed (char* ptr = name)
 			{
-				char* value;
-				bool flag2 = ptr != null;
-				if (flag2)
-				{
-					value = ptr;
-				}
-				else
-				{
-					value = null;
-				}
 				// The returned int comes straight from the native side, with no mapping or
 				// checking in this layer.
-				result = InternalCalls.Animator_CUSTOM_GetIntegerStringDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)value);
+				result = InternalCalls.Animator_CUSTOM_GetIntegerStringDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)ptr);
 			}
 			return result;
 		}
 
 		public static unsafe int Animator_CUSTOM_GetIntegerID(object self, int id)
 		{
-			bool flag = InternalCalls.Animator_CUSTOM_GetIntegerIDDelegate == null;
-			if (flag)
+			if (InternalCalls.Animator_CUSTOM_GetIntegerIDDelegate == null)
 			{
 				InternalCalls.Animator_CUSTOM_GetIntegerIDDelegate = (InternalCalls.D_48_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 14944L)), typeof(InternalCalls.D_48_delegateType));
 			}
@@ -214,8 +172,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int HumanTrait_CUSTOM_MuscleFromBone(int i, int dofIndex)
 		{
-			bool flag = InternalCalls.HumanTrait_CUSTOM_MuscleFromBoneDelegate == null;
-			if (flag)
+			if (InternalCalls.HumanTrait_CUSTOM_MuscleFromBoneDelegate == null)
 			{
 				InternalCalls.HumanTrait_CUSTOM_MuscleFromBoneDelegate = (InternalCalls.D_48_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 14952L)), typeof(InternalCalls.D_48_delegateType));
 			}
@@ -224,8 +181,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int PlayerPrefs_CUSTOM_GetInt(string key, int defaultValue)
 		{
-			bool flag = InternalCalls.PlayerPrefs_CUSTOM_GetIntDelegate == null;
-			if (flag)
+			if (InternalCalls.PlayerPrefs_CUSTOM_GetIntDelegate == null)
 			{
 				InternalCalls.PlayerPrefs_CUSTOM_GetIntDelegate = (InternalCalls.D_48_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 14960L)), typeof(InternalCalls.D_48_delegateType));
 			}
@@ -235,26 +191,15 @@ namespace UnityEngineProxy
 			// here.
 			fixed (char* ptr = key)
 			{
-				char* value;
-				bool flag2 = ptr != null;
-				if (flag2)
-				{
-					value = ptr;
-				}
-				else
-				{
-					value = null;
-				}
 				// A null key reaches the native side as 0 rather than throwing here.
-				result = InternalCalls.PlayerPrefs_CUSTOM_GetIntDelegate((int)value, defaultValue);
+				result = InternalCalls.PlayerPrefs_CUSTOM_GetIntDelegate((int)ptr, defaultValue);
 			}
 			return result;
 		}
 
 		public static unsafe int Mesh_CUSTOM_GetTopology(object self, int submesh)
 		{
-			bool flag = InternalCalls.Mesh_CUSTOM_GetTopologyDelegate == null;
-			if (flag)
+			if (InternalCalls.Mesh_CUSTOM_GetTopologyDelegate == null)
 			{
 				InternalCalls.Mesh_CUSTOM_GetTopologyDelegate = (InternalCalls.D_48_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 14968L)), typeof(InternalCalls.D_48_delegateType));
 			}
@@ -263,8 +208,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int Mesh_CUSTOM_GetBlendShapeIndex(object self, string blendShapeName)
 		{
-			bool flag = InternalCalls.Mesh_CUSTOM_GetBlendShapeIndexDelegate == null;
-			if (flag)
+			if (InternalCalls.Mesh_CUSTOM_GetBlendShapeIndexDelegate == null)
 			{
 				InternalCalls.Mesh_CUSTOM_GetBlendShapeIndexDelegate = (InternalCalls.D_48_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 14976L)), typeof(InternalCalls.D_48_delegateType));
 			}
@@ -273,25 +217,14 @@ namespace UnityEngineProxy
 			// as the native side reports it.
 			fixed (char* ptr = blendShapeName)
 			{
-				char* value;
-				bool flag2 = ptr != null;
-				if (flag2)
-				{
-					value = ptr;
-				}
-				else
-				{
-					value = null;
-				}
-				result = InternalCalls.Mesh_CUSTOM_GetBlendShapeIndexDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)value);
+				result = InternalCalls.Mesh_CUSTOM_GetBlendShapeIndexDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)ptr);
 			}
 			return result;
 		}
 
 		public static unsafe int GUIUtility_CUSTOM_GetControlID(int hint, int focus)
 		{
-			bool flag = InternalCalls.GUIUtility_CUSTOM_GetControlIDDelegate == null;
-			if (flag)
+			if (InternalCalls.GUIUtility_CUSTOM_GetControlIDDelegate == null)
 			{
 				InternalCalls.GUIUtility_CUSTOM_GetControlIDDelegate = (InternalCalls.D_48_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 14984L)), typeof(InternalCalls.D_48_delegateType));
 			}
@@ -304,8 +237,7 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static unsafe int CharacterController_CUSTOM_INTERNAL_CALL_Move(object self, int motion)
 		{
-			bool flag = InternalCalls.CharacterController_CUSTOM_INTERNAL_CALL_MoveDelegate == null;
-			if (flag)
+			if (InternalCalls.CharacterController_CUSTOM_INTERNAL_CALL_MoveDelegate == null)
 			{
 				InternalCalls.CharacterController_CUSTOM_INTERNAL_CALL_MoveDelegate = (InternalCalls.D_48_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 14992L)), typeof(InternalCalls.D_48_delegateType));
 			}
@@ -317,8 +249,7 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static unsafe int TerrainData_CUSTOM_GetAdjustedSize(object self, int size)
 		{
-			bool flag = InternalCalls.TerrainData_CUSTOM_GetAdjustedSizeDelegate == null;
-			if (flag)
+			if (InternalCalls.TerrainData_CUSTOM_GetAdjustedSizeDelegate == null)
 			{
 				InternalCalls.TerrainData_CUSTOM_GetAdjustedSizeDelegate = (InternalCalls.D_48_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15000L)), typeof(InternalCalls.D_48_delegateType));
 			}
@@ -327,8 +258,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int ComputeShader_CUSTOM_FindKernel(object self, string name)
 		{
-			bool flag = InternalCalls.ComputeShader_CUSTOM_FindKernelDelegate == null;
-			if (flag)
+			if (InternalCalls.ComputeShader_CUSTOM_FindKernelDelegate == null)
 			{
 				InternalCalls.ComputeShader_CUSTOM_FindKernelDelegate = (InternalCalls.D_48_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15008L)), typeof(InternalCalls.D_48_delegateType));
 			}
@@ -337,17 +267,7 @@ namespace UnityEngineProxy
 			// native side produces for that name.
 			fixed (char* ptr = name)
 			{
-				char* value;
-				bool flag2 = ptr != null;
-				if (flag2)
-				{
-					value = ptr;
-				}
-				else
-				{
-					value = null;
-				}
-				result = InternalCalls.ComputeShader_CUSTOM_FindKernelDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)value);
+				result = InternalCalls.ComputeShader_CUSTOM_FindKernelDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)ptr);
 			}
 			return result;
 		}
@@ -358,8 +278,7 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static unsafe int Random_CUSTOM_RandomRangeInt(int min, int max)
 		{
-			bool flag = InternalCalls.Random_CUSTOM_RandomRangeIntDelegate == null;
-			if (flag)
+			if (InternalCalls.Random_CUSTOM_RandomRangeIntDelegate == null)
 			{
 				InternalCalls.Random_CUSTOM_RandomRangeIntDelegate = (InternalCalls.D_48_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15016L)), typeof(InternalCalls.D_48_delegateType));
 			}
@@ -368,8 +287,7 @@ namespace UnityEngineProxy
 
 		public static unsafe void Animator_CUSTOM_SetFloatStringDamp(object self, string name, float paramValue, float dampTime, float deltaTime)
 		{
-			bool flag = InternalCalls.Animator_CUSTOM_SetFloatStringDampDelegate == null;
-			if (flag)
+			if (InternalCalls.Animator_CUSTOM_SetFloatStringDampDelegate == null)
 			{
 				// D_49 takes a handle, an int, and three floats. The three float arguments keep
 				// the parameter order: value, then damp time, then delta time.
@@ -378,24 +296,13 @@ namespace UnityEngineProxy
 			// The name is pinned for the length of the call only, and a null name passes 0.
 			fixed (char* ptr = name)
 			{
-				char* value;
-				bool flag2 = ptr != null;
-				if (flag2)
-				{
-					value = ptr;
-				}
-				else
-				{
-					value = null;
-				}
-				InternalCalls.Animator_CUSTOM_SetFloatStringDampDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)value, paramValue, dampTime, deltaTime);
+				InternalCalls.Animator_CUSTOM_SetFloatStringDampDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)ptr, paramValue, dampTime, deltaTime);
 			}
 		}
 
 		public static unsafe void Animator_CUSTOM_SetFloatIDDamp(object self, int id, float paramValue, float dampTime, float deltaTime)
 		{
-			bool flag = InternalCalls.Animator_CUSTOM_SetFloatIDDampDelegate == null;
-			if (flag)
+			if (InternalCalls.Animator_CUSTOM_SetFloatIDDampDelegate == null)
 			{
 				InternalCalls.Animator_CUSTOM_SetFloatIDDampDelegate = (InternalCalls.D_49_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15032L)), typeof(InternalCalls.D_49_delegateType));
 			}
@@ -406,8 +313,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int HumanTrait_Get_Custom_PropMuscleCount()
 		{
-			bool flag = InternalCalls.HumanTrait_Get_Custom_PropMuscleCountDelegate == null;
-			if (flag)
+			if (InternalCalls.HumanTrait_Get_Custom_PropMuscleCountDelegate == null)
 			{
 				// D_50 is the no-argument -> int shape shared by every static getter below. Each
 				// getter still reads its own slot and has its own cache field.
@@ -418,8 +324,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int HumanTrait_Get_Custom_PropBoneCount()
 		{
-			bool flag = InternalCalls.HumanTrait_Get_Custom_PropBoneCountDelegate == null;
-			if (flag)
+			if (InternalCalls.HumanTrait_Get_Custom_PropBoneCountDelegate == null)
 			{
 				InternalCalls.HumanTrait_Get_Custom_PropBoneCountDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15048L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -428,8 +333,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int HumanTrait_Get_Custom_PropRequiredBoneCount()
 		{
-			bool flag = InternalCalls.HumanTrait_Get_Custom_PropRequiredBoneCountDelegate == null;
-			if (flag)
+			if (InternalCalls.HumanTrait_Get_Custom_PropRequiredBoneCountDelegate == null)
 			{
 				InternalCalls.HumanTrait_Get_Custom_PropRequiredBoneCountDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15056L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -438,8 +342,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int AudioSettings_Get_Custom_PropDriverCaps()
 		{
-			bool flag = InternalCalls.AudioSettings_Get_Custom_PropDriverCapsDelegate == null;
-			if (flag)
+			if (InternalCalls.AudioSettings_Get_Custom_PropDriverCapsDelegate == null)
 			{
 				InternalCalls.AudioSettings_Get_Custom_PropDriverCapsDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15064L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -448,8 +351,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int AudioSettings_Get_Custom_PropSpeakerMode()
 		{
-			bool flag = InternalCalls.AudioSettings_Get_Custom_PropSpeakerModeDelegate == null;
-			if (flag)
+			if (InternalCalls.AudioSettings_Get_Custom_PropSpeakerModeDelegate == null)
 			{
 				InternalCalls.AudioSettings_Get_Custom_PropSpeakerModeDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15072L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -458,8 +360,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int AudioSettings_Get_Custom_PropOutputSampleRate()
 		{
-			bool flag = InternalCalls.AudioSettings_Get_Custom_PropOutputSampleRateDelegate == null;
-			if (flag)
+			if (InternalCalls.AudioSettings_Get_Custom_PropOutputSampleRateDelegate == null)
 			{
 				InternalCalls.AudioSettings_Get_Custom_PropOutputSampleRateDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15080L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -468,8 +369,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int SystemInfo_Get_Custom_PropProcessorCount()
 		{
-			bool flag = InternalCalls.SystemInfo_Get_Custom_PropProcessorCountDelegate == null;
-			if (flag)
+			if (InternalCalls.SystemInfo_Get_Custom_PropProcessorCountDelegate == null)
 			{
 				InternalCalls.SystemInfo_Get_Custom_PropProcessorCountDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15088L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -478,8 +378,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int SystemInfo_Get_Custom_PropSystemMemorySize()
 		{
-			bool flag = InternalCalls.SystemInfo_Get_Custom_PropSystemMemorySizeDelegate == null;
-			if (flag)
+			if (InternalCalls.SystemInfo_Get_Custom_PropSystemMemorySizeDelegate == null)
 			{
 				InternalCalls.SystemInfo_Get_Custom_PropSystemMemorySizeDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15096L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -488,8 +387,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int SystemInfo_Get_Custom_PropGraphicsMemorySize()
 		{
-			bool flag = InternalCalls.SystemInfo_Get_Custom_PropGraphicsMemorySizeDelegate == null;
-			if (flag)
+			if (InternalCalls.SystemInfo_Get_Custom_PropGraphicsMemorySizeDelegate == null)
 			{
 				InternalCalls.SystemInfo_Get_Custom_PropGraphicsMemorySizeDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15104L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -498,8 +396,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int SystemInfo_Get_Custom_PropGraphicsDeviceID()
 		{
-			bool flag = InternalCalls.SystemInfo_Get_Custom_PropGraphicsDeviceIDDelegate == null;
-			if (flag)
+			if (InternalCalls.SystemInfo_Get_Custom_PropGraphicsDeviceIDDelegate == null)
 			{
 				InternalCalls.SystemInfo_Get_Custom_PropGraphicsDeviceIDDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15112L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -508,8 +405,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int SystemInfo_Get_Custom_PropGraphicsDeviceVendorID()
 		{
-			bool flag = InternalCalls.SystemInfo_Get_Custom_PropGraphicsDeviceVendorIDDelegate == null;
-			if (flag)
+			if (InternalCalls.SystemInfo_Get_Custom_PropGraphicsDeviceVendorIDDelegate == null)
 			{
 				InternalCalls.SystemInfo_Get_Custom_PropGraphicsDeviceVendorIDDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15120L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -518,8 +414,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int SystemInfo_Get_Custom_PropGraphicsShaderLevel()
 		{
-			bool flag = InternalCalls.SystemInfo_Get_Custom_PropGraphicsShaderLevelDelegate == null;
-			if (flag)
+			if (InternalCalls.SystemInfo_Get_Custom_PropGraphicsShaderLevelDelegate == null)
 			{
 				InternalCalls.SystemInfo_Get_Custom_PropGraphicsShaderLevelDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15128L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -528,8 +423,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int SystemInfo_Get_Custom_PropGraphicsPixelFillrate()
 		{
-			bool flag = InternalCalls.SystemInfo_Get_Custom_PropGraphicsPixelFillrateDelegate == null;
-			if (flag)
+			if (InternalCalls.SystemInfo_Get_Custom_PropGraphicsPixelFillrateDelegate == null)
 			{
 				InternalCalls.SystemInfo_Get_Custom_PropGraphicsPixelFillrateDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15136L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -538,8 +432,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int SystemInfo_Get_Custom_PropSupportedRenderTargetCount()
 		{
-			bool flag = InternalCalls.SystemInfo_Get_Custom_PropSupportedRenderTargetCountDelegate == null;
-			if (flag)
+			if (InternalCalls.SystemInfo_Get_Custom_PropSupportedRenderTargetCountDelegate == null)
 			{
 				InternalCalls.SystemInfo_Get_Custom_PropSupportedRenderTargetCountDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15144L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -548,8 +441,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int SystemInfo_Get_Custom_PropSupportsStencil()
 		{
-			bool flag = InternalCalls.SystemInfo_Get_Custom_PropSupportsStencilDelegate == null;
-			if (flag)
+			if (InternalCalls.SystemInfo_Get_Custom_PropSupportsStencilDelegate == null)
 			{
 				// This flag is returned as the raw int from the native side, not converted to
 				// bool. Callers see whatever number the native side produces.
@@ -560,8 +452,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int SystemInfo_Get_Custom_PropNpotSupport()
 		{
-			bool flag = InternalCalls.SystemInfo_Get_Custom_PropNpotSupportDelegate == null;
-			if (flag)
+			if (InternalCalls.SystemInfo_Get_Custom_PropNpotSupportDelegate == null)
 			{
 				// The result is returned as a raw int with no enum conversion in this layer.
 				InternalCalls.SystemInfo_Get_Custom_PropNpotSupportDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15160L)), typeof(InternalCalls.D_50_delegateType));
@@ -571,8 +462,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int SystemInfo_Get_Custom_PropDeviceType()
 		{
-			bool flag = InternalCalls.SystemInfo_Get_Custom_PropDeviceTypeDelegate == null;
-			if (flag)
+			if (InternalCalls.SystemInfo_Get_Custom_PropDeviceTypeDelegate == null)
 			{
 				// The raw int is returned as-is, so any mapping to a named type belongs to the
 				// caller.
@@ -583,8 +473,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int SystemInfo_Get_Custom_PropMaxTextureSize()
 		{
-			bool flag = InternalCalls.SystemInfo_Get_Custom_PropMaxTextureSizeDelegate == null;
-			if (flag)
+			if (InternalCalls.SystemInfo_Get_Custom_PropMaxTextureSizeDelegate == null)
 			{
 				InternalCalls.SystemInfo_Get_Custom_PropMaxTextureSizeDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15176L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -593,8 +482,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int RenderSettings_Get_Custom_PropFogMode()
 		{
-			bool flag = InternalCalls.RenderSettings_Get_Custom_PropFogModeDelegate == null;
-			if (flag)
+			if (InternalCalls.RenderSettings_Get_Custom_PropFogModeDelegate == null)
 			{
 				// The value is returned as a raw int, the same as the other mode-like getters
 				// here.
@@ -605,8 +493,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int QualitySettings_CUSTOM_GetQualityLevel()
 		{
-			bool flag = InternalCalls.QualitySettings_CUSTOM_GetQualityLevelDelegate == null;
-			if (flag)
+			if (InternalCalls.QualitySettings_CUSTOM_GetQualityLevelDelegate == null)
 			{
 				// This getter and the one at slot 15200 are separate native entries read through
 				// separate cache fields, even though both report a quality level.
@@ -617,8 +504,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int QualitySettings_Get_Custom_PropCurrentLevel()
 		{
-			bool flag = InternalCalls.QualitySettings_Get_Custom_PropCurrentLevelDelegate == null;
-			if (flag)
+			if (InternalCalls.QualitySettings_Get_Custom_PropCurrentLevelDelegate == null)
 			{
 				InternalCalls.QualitySettings_Get_Custom_PropCurrentLevelDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15200L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -627,8 +513,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int QualitySettings_Get_Custom_PropPixelLightCount()
 		{
-			bool flag = InternalCalls.QualitySettings_Get_Custom_PropPixelLightCountDelegate == null;
-			if (flag)
+			if (InternalCalls.QualitySettings_Get_Custom_PropPixelLightCountDelegate == null)
 			{
 				InternalCalls.QualitySettings_Get_Custom_PropPixelLightCountDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15208L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -637,8 +522,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int QualitySettings_Get_Custom_PropShadowProjection()
 		{
-			bool flag = InternalCalls.QualitySettings_Get_Custom_PropShadowProjectionDelegate == null;
-			if (flag)
+			if (InternalCalls.QualitySettings_Get_Custom_PropShadowProjectionDelegate == null)
 			{
 				InternalCalls.QualitySettings_Get_Custom_PropShadowProjectionDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15216L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -647,8 +531,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int QualitySettings_Get_Custom_PropShadowCascades()
 		{
-			bool flag = InternalCalls.QualitySettings_Get_Custom_PropShadowCascadesDelegate == null;
-			if (flag)
+			if (InternalCalls.QualitySettings_Get_Custom_PropShadowCascadesDelegate == null)
 			{
 				InternalCalls.QualitySettings_Get_Custom_PropShadowCascadesDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15224L)), typeof(InternalCalls.D_50_delegateType));
 			}
@@ -657,8 +540,7 @@ namespace UnityEngineProxy
 
 		public static unsafe int QualitySettings_Get_Custom_PropMasterTextureLimit()
 		{
-			bool flag = InternalCalls.QualitySettings_Get_Custom_PropMasterTextureLimitDelegate == null;
-			if (flag)
+			if (InternalCalls.QualitySettings_Get_Custom_PropMasterTextureLimitDelegate == null)
 			{
 				InternalCalls.QualitySettings_Get_Custom_PropMasterTextureLimitDelegate = (InternalCalls.D_50_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((long)InternalCalls.funcPointers + 15232L)), typeof(InternalCalls.D_50_delegateType));
 			}
