@@ -554,13 +554,9 @@ namespace UnityEngineProxy
             // null character.
             fixed (char* ptr = levelName)
             {
-                // num3 is taken from the pinned address, so it must not be stored or used after
-                // the fixed block ends.
-                int num3 = (int)ptr;
                 // The native call finishes before the block unpins the string, so no address
                 // outlives the pin.
-                float res = Application_CUSTOM_GetStreamProgressForLevelByNameDelegate(num3);
-                return res;
+                return Application_CUSTOM_GetStreamProgressForLevelByNameDelegate((int)ptr);
             }
         }
         #endregion

@@ -325,8 +325,7 @@ namespace UnityEngineProxy
                 // The pointer is truncated to int. This assumes 32-bit addresses, which holds on
                 // the 32-bit phone target. On a 64-bit process the upper half of the address would
                 // be lost.
-                int __ret = Animator_CUSTOM_StringToHashDelegate((int)name_char);
-                return __ret;
+                return Animator_CUSTOM_StringToHashDelegate((int)name_char);
             }
         }
 
@@ -357,8 +356,7 @@ namespace UnityEngineProxy
             {
                 // The result is taken while the buffer is still pinned and returned straight out
                 // of the fixed block, which unpins it on exit.
-                int __ret = LayerMask_CUSTOM_NameToLayerDelegate((int)layerName_char);
-                return __ret;
+                return LayerMask_CUSTOM_NameToLayerDelegate((int)layerName_char);
             }
         }
 

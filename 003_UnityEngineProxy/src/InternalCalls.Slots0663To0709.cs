@@ -256,8 +256,7 @@ namespace UnityEngineProxy {
                 // Same pinning rule as the cache lookup: version stays fixed only while the native
                 // call runs, and a null version is passed as zero.
                 fixed (Char* version_ = version) {
-                    var version_ret = Application_CUSTOM_GetNumericUnityVersionDelegate((int)version_);
-                    return version_ret;
+                    return Application_CUSTOM_GetNumericUnityVersionDelegate((int)version_);
                 }
             }
         }

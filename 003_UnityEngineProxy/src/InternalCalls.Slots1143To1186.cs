@@ -143,8 +143,7 @@ namespace UnityEngineProxy
             {
                 // A native failure to load is reflected only in what the returned handle converts
                 // to. Nothing here throws on it.
-                var retVal__ = GCHandledObjects.GCHandleToObject(AssetBundle_CUSTOM_CreateFromFileDelegate((int) path__));
-            return retVal__;
+                return GCHandledObjects.GCHandleToObject(AssetBundle_CUSTOM_CreateFromFileDelegate((int) path__));
             }
         }
         public static unsafe System.Object AssetBundle_Get_Custom_PropMainAsset(System.Object self)
@@ -161,8 +160,7 @@ namespace UnityEngineProxy
             // pointer after returning.
             fixed (char* name__ = name)
             {
-                var retVal__ = GCHandledObjects.GCHandleToObject(Shader_CUSTOM_FindDelegate((int) name__));
-            return retVal__;
+                return GCHandledObjects.GCHandleToObject(Shader_CUSTOM_FindDelegate((int) name__));
             }
         }
         public static unsafe System.Object Shader_CUSTOM_FindBuiltin(string name)
@@ -172,8 +170,7 @@ namespace UnityEngineProxy
             // Same pinning as Find. FindBuiltin differs only in the table slot (9272 vs 9264).
             fixed (char* name__ = name)
             {
-                var retVal__ = GCHandledObjects.GCHandleToObject(Shader_CUSTOM_FindBuiltinDelegate((int) name__));
-            return retVal__;
+                return GCHandledObjects.GCHandleToObject(Shader_CUSTOM_FindBuiltinDelegate((int) name__));
             }
         }
         public static unsafe System.Object Texture2D_CUSTOM_EncodeToPNG(System.Object self)

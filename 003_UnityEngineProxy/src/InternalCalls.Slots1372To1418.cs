@@ -26,8 +26,7 @@ namespace UnityEngineProxy{
 			fixed( char *finalbuttonName = buttonName){
 				// One delegate type carries string pointers, button numbers and object handles
 				// alike, so the pointer is narrowed to int to fit its single argument.
-				bool result = Input_CUSTOM_GetButtonDelegate((int)finalbuttonName);
-				return result;
+				return Input_CUSTOM_GetButtonDelegate((int)finalbuttonName);
 			}
 		}
 
@@ -40,8 +39,7 @@ namespace UnityEngineProxy{
 				Input_CUSTOM_GetButtonDownDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 10984))), typeof(D_27_delegateType));
 			}
 			fixed( char *finalbuttonName = buttonName){
-				bool result = Input_CUSTOM_GetButtonDownDelegate((int)finalbuttonName);
-				return result;
+				return Input_CUSTOM_GetButtonDownDelegate((int)finalbuttonName);
 			}
 		}
 
@@ -54,8 +52,7 @@ namespace UnityEngineProxy{
 				Input_CUSTOM_GetButtonUpDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 10992))), typeof(D_27_delegateType));
 			}
 			fixed( char *finalbuttonName = buttonName){
-				bool result = Input_CUSTOM_GetButtonUpDelegate((int)finalbuttonName);
-				return result;
+				return Input_CUSTOM_GetButtonUpDelegate((int)finalbuttonName);
 			}
 		}
 
@@ -68,8 +65,7 @@ namespace UnityEngineProxy{
 			{
 				Input_CUSTOM_GetMouseButtonDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11000))), typeof(D_27_delegateType));
 			}
-			bool result = Input_CUSTOM_GetMouseButtonDelegate(button);
-			return result;
+			return Input_CUSTOM_GetMouseButtonDelegate(button);
 		}
 
 		/// <summary>
@@ -80,8 +76,7 @@ namespace UnityEngineProxy{
 			{
 				Input_CUSTOM_GetMouseButtonDownDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11008))), typeof(D_27_delegateType));
 			}
-			bool result = Input_CUSTOM_GetMouseButtonDownDelegate(button);
-			return result;
+			return Input_CUSTOM_GetMouseButtonDownDelegate(button);
 		}
 
 		/// <summary>
@@ -92,8 +87,7 @@ namespace UnityEngineProxy{
 			{
 				Input_CUSTOM_GetMouseButtonUpDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11016))), typeof(D_27_delegateType));
 			}
-			bool result = Input_CUSTOM_GetMouseButtonUpDelegate(button);
-			return result;
+			return Input_CUSTOM_GetMouseButtonUpDelegate(button);
 		}
 
 		/// <summary>
@@ -106,8 +100,7 @@ namespace UnityEngineProxy{
 			{
 				Component_Get_Custom_PropActiveDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11024))), typeof(D_27_delegateType));
 			}
-			bool result = Component_Get_Custom_PropActiveDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return Component_Get_Custom_PropActiveDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 		/// <summary>
 		/// Same handle rule as Component_Get_Custom_PropActive, at slot 1379 (11032).
@@ -117,8 +110,7 @@ namespace UnityEngineProxy{
 			{
 				Light_Get_Custom_PropAlreadyLightmappedDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11032))), typeof(D_27_delegateType));
 			}
-			bool result = Light_Get_Custom_PropAlreadyLightmappedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return Light_Get_Custom_PropAlreadyLightmappedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 		/// <summary>
 		/// Slot 1380 (11040); same null-to-0 handle rule.
@@ -128,8 +120,7 @@ namespace UnityEngineProxy{
 			{
 				GameObject_Get_Custom_PropIsStaticDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11040))), typeof(D_27_delegateType));
 			}
-			bool result = GameObject_Get_Custom_PropIsStaticDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return GameObject_Get_Custom_PropIsStaticDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		/// <summary>
@@ -140,8 +131,7 @@ namespace UnityEngineProxy{
 			{
 				GameObject_Get_Custom_PropIsStaticBatchableDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11048))), typeof(D_27_delegateType));
 			}
-			bool result = GameObject_Get_Custom_PropIsStaticBatchableDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return GameObject_Get_Custom_PropIsStaticBatchableDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		/// <summary>
@@ -154,8 +144,7 @@ namespace UnityEngineProxy{
 			{
 				GameObject_Get_Custom_PropActiveDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11056))), typeof(D_27_delegateType));
 			}
-			bool result = GameObject_Get_Custom_PropActiveDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return GameObject_Get_Custom_PropActiveDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static unsafe bool GameObject_Get_Custom_PropActiveSelf(object self){
@@ -163,8 +152,7 @@ namespace UnityEngineProxy{
 			{
 				GameObject_Get_Custom_PropActiveSelfDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11064))), typeof(D_27_delegateType));
 			}
-			bool result = GameObject_Get_Custom_PropActiveSelfDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return GameObject_Get_Custom_PropActiveSelfDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static unsafe bool GameObject_Get_Custom_PropActiveInHierarchy(object self){
@@ -172,8 +160,7 @@ namespace UnityEngineProxy{
 			{
 				GameObject_Get_Custom_PropActiveInHierarchyDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11072))), typeof(D_27_delegateType));
 			}
-			bool result = GameObject_Get_Custom_PropActiveInHierarchyDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return GameObject_Get_Custom_PropActiveInHierarchyDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 		/// <summary>
 		/// Slot 1385 (11080). It only reads through the handle and changes nothing on the managed
@@ -184,8 +171,7 @@ namespace UnityEngineProxy{
 			{
 				Transform_Get_Custom_PropHasChangedDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11080))), typeof(D_27_delegateType));
 			}
-			bool result = Transform_Get_Custom_PropHasChangedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return Transform_Get_Custom_PropHasChangedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		/// <summary>
@@ -196,8 +182,7 @@ namespace UnityEngineProxy{
 			{
 				WebCamTexture_Get_Custom_PropIsPlayingDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11088))), typeof(D_27_delegateType));
 			}
-			bool result = WebCamTexture_Get_Custom_PropIsPlayingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return WebCamTexture_Get_Custom_PropIsPlayingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static unsafe bool WebCamTexture_Get_Custom_PropDidUpdateThisFrame(object self){
@@ -205,8 +190,7 @@ namespace UnityEngineProxy{
 			{
 				WebCamTexture_Get_Custom_PropDidUpdateThisFrameDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11096))), typeof(D_27_delegateType));
 			}
-			bool result = WebCamTexture_Get_Custom_PropDidUpdateThisFrameDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return WebCamTexture_Get_Custom_PropDidUpdateThisFrameDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 		/// <summary>
 		/// The navigation getters take consecutive slots 1388 to 1396 (11104 to 11168). Reordering
@@ -217,8 +201,7 @@ namespace UnityEngineProxy{
 			{
 				NavMeshAgent_Get_Custom_PropIsOnOffMeshLinkDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11104))), typeof(D_27_delegateType));
 			}
-			bool result = NavMeshAgent_Get_Custom_PropIsOnOffMeshLinkDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return NavMeshAgent_Get_Custom_PropIsOnOffMeshLinkDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static unsafe bool NavMeshAgent_Get_Custom_PropAutoTraverseOffMeshLink(object self){
@@ -226,8 +209,7 @@ namespace UnityEngineProxy{
 			{
 				NavMeshAgent_Get_Custom_PropAutoTraverseOffMeshLinkDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11112))), typeof(D_27_delegateType));
 			}
-			bool result = NavMeshAgent_Get_Custom_PropAutoTraverseOffMeshLinkDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return NavMeshAgent_Get_Custom_PropAutoTraverseOffMeshLinkDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static unsafe bool NavMeshAgent_Get_Custom_PropAutoBraking(object self){
@@ -235,8 +217,7 @@ namespace UnityEngineProxy{
 			{
 				NavMeshAgent_Get_Custom_PropAutoBrakingDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11120))), typeof(D_27_delegateType));
 			}
-			bool result = NavMeshAgent_Get_Custom_PropAutoBrakingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return NavMeshAgent_Get_Custom_PropAutoBrakingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static unsafe bool NavMeshAgent_Get_Custom_PropAutoRepath(object self){
@@ -244,8 +225,7 @@ namespace UnityEngineProxy{
 			{
 				NavMeshAgent_Get_Custom_PropAutoRepathDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11128))), typeof(D_27_delegateType));
 			}
-			bool result = NavMeshAgent_Get_Custom_PropAutoRepathDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return NavMeshAgent_Get_Custom_PropAutoRepathDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static unsafe bool NavMeshAgent_Get_Custom_PropHasPath(object self){
@@ -253,8 +233,7 @@ namespace UnityEngineProxy{
 			{
 				NavMeshAgent_Get_Custom_PropHasPathDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11136))), typeof(D_27_delegateType));
 			}
-			bool result = NavMeshAgent_Get_Custom_PropHasPathDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return NavMeshAgent_Get_Custom_PropHasPathDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static unsafe bool NavMeshAgent_Get_Custom_PropPathPending(object self){
@@ -262,8 +241,7 @@ namespace UnityEngineProxy{
 			{
 				NavMeshAgent_Get_Custom_PropPathPendingDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11144))), typeof(D_27_delegateType));
 			}
-			bool result = NavMeshAgent_Get_Custom_PropPathPendingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return NavMeshAgent_Get_Custom_PropPathPendingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static unsafe bool NavMeshAgent_Get_Custom_PropIsPathStale(object self){
@@ -271,8 +249,7 @@ namespace UnityEngineProxy{
 			{
 				NavMeshAgent_Get_Custom_PropIsPathStaleDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11152))), typeof(D_27_delegateType));
 			}
-			bool result = NavMeshAgent_Get_Custom_PropIsPathStaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return NavMeshAgent_Get_Custom_PropIsPathStaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static unsafe bool NavMeshAgent_Get_Custom_PropUpdatePosition(object self){
@@ -280,8 +257,7 @@ namespace UnityEngineProxy{
 			{
 				NavMeshAgent_Get_Custom_PropUpdatePositionDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11160))), typeof(D_27_delegateType));
 			}
-			bool result = NavMeshAgent_Get_Custom_PropUpdatePositionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return NavMeshAgent_Get_Custom_PropUpdatePositionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static unsafe bool NavMeshAgent_Get_Custom_PropUpdateRotation(object self){
@@ -289,8 +265,7 @@ namespace UnityEngineProxy{
 			{
 				NavMeshAgent_Get_Custom_PropUpdateRotationDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11168))), typeof(D_27_delegateType));
 			}
-			bool result = NavMeshAgent_Get_Custom_PropUpdateRotationDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return NavMeshAgent_Get_Custom_PropUpdateRotationDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 		/// <summary>
 		/// Slot 1397 (11176); same handle rule as the other getters.
@@ -300,8 +275,7 @@ namespace UnityEngineProxy{
 			{
 				OffMeshLink_Get_Custom_PropActivatedDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11176))), typeof(D_27_delegateType));
 			}
-			bool result = OffMeshLink_Get_Custom_PropActivatedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return OffMeshLink_Get_Custom_PropActivatedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		/// <summary>
@@ -312,8 +286,7 @@ namespace UnityEngineProxy{
 			{
 				OffMeshLink_Get_Custom_PropOccupiedDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long *)((byte *)funcPointers + 11184))), typeof(D_27_delegateType));
 			}
-			bool result = OffMeshLink_Get_Custom_PropOccupiedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return OffMeshLink_Get_Custom_PropOccupiedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 		/// <summary>
 		/// From here on, setters use the two-argument delegate type: the handle first, then the

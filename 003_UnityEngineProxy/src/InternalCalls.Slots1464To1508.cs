@@ -352,8 +352,7 @@ namespace UnityEngineProxy {
 			if (Animation_CUSTOM_PlayDefaultAnimationDelegate == null)
 			    Animation_CUSTOM_PlayDefaultAnimationDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer((new IntPtr(((long*)funcPointers)[1491*ptrwidth])), typeof(D_29_delegateType));
 			
-			bool __result0 = Animation_CUSTOM_PlayDefaultAnimationDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, mode);
-			return __result0;
+			return Animation_CUSTOM_PlayDefaultAnimationDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, mode);
 			
 		}
 		
@@ -365,8 +364,7 @@ namespace UnityEngineProxy {
 			if (Animator_CUSTOM_IsInTransitionDelegate == null)
 			    Animator_CUSTOM_IsInTransitionDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer((new IntPtr(((long*)funcPointers)[1492*ptrwidth])), typeof(D_29_delegateType));
 			
-			bool __result0 = Animator_CUSTOM_IsInTransitionDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, layerIndex);
-			return __result0;
+			return Animator_CUSTOM_IsInTransitionDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, layerIndex);
 			
 		}
 		
@@ -379,8 +377,7 @@ namespace UnityEngineProxy {
 			if (Animator_CUSTOM_IsControlledDelegate == null)
 			    Animator_CUSTOM_IsControlledDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer((new IntPtr(((long*)funcPointers)[1493*ptrwidth])), typeof(D_29_delegateType));
 			
-			bool __result0 = Animator_CUSTOM_IsControlledDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, transform==null? 0: ((UnityEngine.Object)transform).m_CachedPtr);
-			return __result0;
+			return Animator_CUSTOM_IsControlledDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, transform==null? 0: ((UnityEngine.Object)transform).m_CachedPtr);
 			
 		}
 		
@@ -395,8 +392,7 @@ namespace UnityEngineProxy {
 			
 			fixed(char* __name = name) {
 
-			bool __result0 = Animator_CUSTOM_GetBoolStringDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, (int)__name);
-			return __result0;
+			return Animator_CUSTOM_GetBoolStringDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, (int)__name);
 			
 			}
 		}
@@ -409,8 +405,7 @@ namespace UnityEngineProxy {
 			if (Animator_CUSTOM_GetBoolIDDelegate == null)
 			    Animator_CUSTOM_GetBoolIDDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer((new IntPtr(((long*)funcPointers)[1495*ptrwidth])), typeof(D_29_delegateType));
 			
-			bool __result0 = Animator_CUSTOM_GetBoolIDDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, id);
-			return __result0;
+			return Animator_CUSTOM_GetBoolIDDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, id);
 			
 		}
 		
@@ -421,8 +416,7 @@ namespace UnityEngineProxy {
 			
 			fixed(char* __name = name) {
 
-			bool __result0 = Animator_CUSTOM_IsParameterControlledByCurveStringDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, (int)__name);
-			return __result0;
+			return Animator_CUSTOM_IsParameterControlledByCurveStringDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, (int)__name);
 			
 			}
 		}
@@ -432,8 +426,7 @@ namespace UnityEngineProxy {
 			if (Animator_CUSTOM_IsParameterControlledByCurveIDDelegate == null)
 			    Animator_CUSTOM_IsParameterControlledByCurveIDDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer((new IntPtr(((long*)funcPointers)[1497*ptrwidth])), typeof(D_29_delegateType));
 			
-			bool __result0 = Animator_CUSTOM_IsParameterControlledByCurveIDDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, id);
-			return __result0;
+			return Animator_CUSTOM_IsParameterControlledByCurveIDDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, id);
 			
 		}
 		
@@ -445,8 +438,7 @@ namespace UnityEngineProxy {
 			if (HumanTrait_CUSTOM_HasColliderDelegate == null)
 			    HumanTrait_CUSTOM_HasColliderDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer((new IntPtr(((long*)funcPointers)[1498*ptrwidth])), typeof(D_29_delegateType));
 			
-			bool __result0 = HumanTrait_CUSTOM_HasColliderDelegate(avatar==null? 0: ((UnityEngine.Object)avatar).m_CachedPtr, i);
-			return __result0;
+			return HumanTrait_CUSTOM_HasColliderDelegate(avatar==null? 0: ((UnityEngine.Object)avatar).m_CachedPtr, i);
 			
 		}
 		
@@ -464,8 +456,7 @@ namespace UnityEngineProxy {
 			
 			fixed(char* __key = key) {
 
-			bool __result0 = PlayerPrefs_CUSTOM_TrySetIntDelegate((int)__key, paramValue);
-			return __result0;
+			return PlayerPrefs_CUSTOM_TrySetIntDelegate((int)__key, paramValue);
 			
 			}
 		}
@@ -481,8 +472,7 @@ namespace UnityEngineProxy {
 			
 			fixed(char* __key = key, __paramValue = paramValue) {
 
-			bool __result0 = PlayerPrefs_CUSTOM_TrySetSetStringDelegate((int)__key, (int)__paramValue);
-			return __result0;
+			return PlayerPrefs_CUSTOM_TrySetSetStringDelegate((int)__key, (int)__paramValue);
 			
 			}
 		}
@@ -497,8 +487,7 @@ namespace UnityEngineProxy {
 			
 			fixed(char* __name = name) {
 
-			bool __result0 = AssetBundle_CUSTOM_ContainsDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, (int)__name);
-			return __result0;
+			return AssetBundle_CUSTOM_ContainsDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, (int)__name);
 			
 			}
 		}
@@ -513,8 +502,7 @@ namespace UnityEngineProxy {
 			
 			fixed(char* __propertyName = propertyName) {
 
-			bool __result0 = Material_CUSTOM_HasPropertyDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, (int)__propertyName);
-			return __result0;
+			return Material_CUSTOM_HasPropertyDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, (int)__propertyName);
 			
 			}
 		}
@@ -524,8 +512,7 @@ namespace UnityEngineProxy {
 			if (Material_CUSTOM_SetPassDelegate == null)
 			    Material_CUSTOM_SetPassDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer((new IntPtr(((long*)funcPointers)[1503*ptrwidth])), typeof(D_29_delegateType));
 			
-			bool __result0 = Material_CUSTOM_SetPassDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, pass);
-			return __result0;
+			return Material_CUSTOM_SetPassDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, pass);
 			
 		}
 		
@@ -541,8 +528,7 @@ namespace UnityEngineProxy {
 			if (Matrix4x4_CUSTOM_INTERNAL_CALL_InvertDelegate == null)
 			    Matrix4x4_CUSTOM_INTERNAL_CALL_InvertDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer((new IntPtr(((long*)funcPointers)[1504*ptrwidth])), typeof(D_29_delegateType));
 			
-			bool __result0 = Matrix4x4_CUSTOM_INTERNAL_CALL_InvertDelegate(inMatrix, dest);
-			return __result0;
+			return Matrix4x4_CUSTOM_INTERNAL_CALL_InvertDelegate(inMatrix, dest);
 			
 		}
 		
@@ -557,8 +543,7 @@ namespace UnityEngineProxy {
 			if (Bounds_CUSTOM_INTERNAL_CALL_Internal_ContainsDelegate == null)
 			    Bounds_CUSTOM_INTERNAL_CALL_Internal_ContainsDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer((new IntPtr(((long*)funcPointers)[1505*ptrwidth])), typeof(D_29_delegateType));
 			
-			bool __result0 = Bounds_CUSTOM_INTERNAL_CALL_Internal_ContainsDelegate(m, point);
-			return __result0;
+			return Bounds_CUSTOM_INTERNAL_CALL_Internal_ContainsDelegate(m, point);
 			
 		}
 		
@@ -573,8 +558,7 @@ namespace UnityEngineProxy {
 			if (Physics_CUSTOM_GetIgnoreLayerCollisionDelegate == null)
 			    Physics_CUSTOM_GetIgnoreLayerCollisionDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer((new IntPtr(((long*)funcPointers)[1506*ptrwidth])), typeof(D_29_delegateType));
 			
-			bool __result0 = Physics_CUSTOM_GetIgnoreLayerCollisionDelegate(layer1, layer2);
-			return __result0;
+			return Physics_CUSTOM_GetIgnoreLayerCollisionDelegate(layer1, layer2);
 			
 		}
 		
@@ -590,8 +574,7 @@ namespace UnityEngineProxy {
 			if (WheelCollider_CUSTOM_GetGroundHitDelegate == null)
 			    WheelCollider_CUSTOM_GetGroundHitDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer((new IntPtr(((long*)funcPointers)[1507*ptrwidth])), typeof(D_29_delegateType));
 			
-			bool __result0 = WheelCollider_CUSTOM_GetGroundHitDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, hit);
-			return __result0;
+			return WheelCollider_CUSTOM_GetGroundHitDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, hit);
 			
 		}
 		
@@ -607,8 +590,7 @@ namespace UnityEngineProxy {
 			if (CharacterController_CUSTOM_INTERNAL_CALL_SimpleMoveDelegate == null)
 			    CharacterController_CUSTOM_INTERNAL_CALL_SimpleMoveDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer((new IntPtr(((long*)funcPointers)[1508*ptrwidth])), typeof(D_29_delegateType));
 			
-			bool __result0 = CharacterController_CUSTOM_INTERNAL_CALL_SimpleMoveDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, speed);
-			return __result0;
+			return CharacterController_CUSTOM_INTERNAL_CALL_SimpleMoveDelegate(self==null? 0: ((UnityEngine.Object)self).m_CachedPtr, speed);
 			
 		}
 		

@@ -28,8 +28,7 @@ namespace UnityEngineProxy
 				// The native side gets a 32-bit integer, so the char pointer is narrowed to int. A
 				// null self becomes 0 rather than throwing. The result comes back as a GC handle
 				// and is turned back into a managed object.
-				Object ret = (Object)(GCHandledObjects.GCHandleToObject(GameObject_CUSTOM_GetComponentByNameDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)ptr_type)));
-				return ret;
+				return (Object)(GCHandledObjects.GCHandleToObject(GameObject_CUSTOM_GetComponentByNameDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)ptr_type)));
 			}
 		}
 		/// <summary>
@@ -45,8 +44,7 @@ namespace UnityEngineProxy
 			// Same pinning rule as above: className must stay fixed until the native call returns.
 			fixed (char* ptr_className = className)
 			{
-				Object ret = (Object)(GCHandledObjects.GCHandleToObject(GameObject_CUSTOM_AddComponentDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)ptr_className)));
-				return ret;
+				return (Object)(GCHandledObjects.GCHandleToObject(GameObject_CUSTOM_AddComponentDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)ptr_className)));
 			}
 		}
 		/// <summary>
@@ -60,8 +58,7 @@ namespace UnityEngineProxy
 			}
 			fixed (char* ptr_name = name)
 			{
-				Object ret = (Object)(GCHandledObjects.GCHandleToObject(Transform_CUSTOM_FindDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)ptr_name)));
-				return ret;
+				return (Object)(GCHandledObjects.GCHandleToObject(Transform_CUSTOM_FindDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)ptr_name)));
 			}
 		}
 		public unsafe static System.Object Transform_CUSTOM_GetChild(System.Object self, System.Int32 index)
@@ -72,8 +69,7 @@ namespace UnityEngineProxy
 			}
 			// The index goes across unchanged, with no range check on this side, so any bounds
 			// handling is left to the native function.
-			Object ret = (Object)(GCHandledObjects.GCHandleToObject(Transform_CUSTOM_GetChildDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, index)));
-			return ret;
+			return (Object)(GCHandledObjects.GCHandleToObject(Transform_CUSTOM_GetChildDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, index)));
 		}
 		public unsafe static System.Object OffMeshLinkData_CUSTOM_GetOffMeshLinkInternal(System.Int32 self, System.Int32 instanceID)
 		{
@@ -83,8 +79,7 @@ namespace UnityEngineProxy
 			}
 			// Both arguments are plain integers and go across as they are. No managed object is
 			// unwrapped here.
-			Object ret = (Object)(GCHandledObjects.GCHandleToObject(OffMeshLinkData_CUSTOM_GetOffMeshLinkInternalDelegate(self, instanceID)));
-			return ret;
+			return (Object)(GCHandledObjects.GCHandleToObject(OffMeshLinkData_CUSTOM_GetOffMeshLinkInternalDelegate(self, instanceID)));
 		}
 		/// <summary>
 		/// This adds a mixing transform to an animation state. The recursive flag goes across as a
@@ -405,8 +400,7 @@ namespace UnityEngineProxy
 				Material_CUSTOM_GetColorDelegate((int)&value, (self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)ptr_propertyName);
 				// Boxing takes place inside the fixed block, but the boxed copy does not depend on
 				// the pinned string.
-				Object ret = value;
-				return ret;
+				return value;
 			}
 		}
 		public unsafe static System.Object Material_CUSTOM_GetMatrix(System.Object self, System.String propertyName)
@@ -421,8 +415,7 @@ namespace UnityEngineProxy
 				Material_CUSTOM_GetMatrixDelegate((int)&value, (self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)ptr_propertyName);
 				// The matrix is boxed into a new object, so later changes to the local would not
 				// affect the returned value.
-				Object ret = value;
-				return ret;
+				return value;
 			}
 		}
 		public unsafe static System.Object GUIElement_CUSTOM_GetScreenRect(System.Object self, System.Object camera)

@@ -251,8 +251,7 @@ namespace UnityEngineProxy
 			{
 				// The pinned pointer is truncated to int. This only preserves the address where
 				// pointers fit in 32 bits, and the delegate signature must take an int to match.
-				bool _result_ = PlayerPrefs_CUSTOM_TrySetFloatDelegate((int)ptr0, paramValue);
-				return _result_;
+				return PlayerPrefs_CUSTOM_TrySetFloatDelegate((int)ptr0, paramValue);
 			}
 		}
 
@@ -265,8 +264,7 @@ namespace UnityEngineProxy
 			if(PlayerPrefs_CUSTOM_GetFloatDelegate == null) PlayerPrefs_CUSTOM_GetFloatDelegate = (D_65_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)((nuint)funcPointers + (nuint)17160))), typeof(D_65_delegateType));
 			fixed(char* ptr0 = key)
 			{
-				float _result_ = PlayerPrefs_CUSTOM_GetFloatDelegate((int)ptr0, defaultValue);
-				return _result_;
+				return PlayerPrefs_CUSTOM_GetFloatDelegate((int)ptr0, defaultValue);
 			}
 		}
 

@@ -328,8 +328,7 @@ namespace UnityEngineProxy
             {
                 // The pinned pointer is narrowed to Int32 to match the delegate's 32-bit
                 // parameter.
-                int _internalReturnValue = GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidthDelegate(target, (Int32)_textPins, width);
-				return _internalReturnValue;
+                return GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidthDelegate(target, (Int32)_textPins, width);
             }
         }
 

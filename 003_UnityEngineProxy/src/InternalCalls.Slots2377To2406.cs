@@ -66,8 +66,7 @@ namespace UnityEngineProxy
             {
                 // Pointers are narrowed to int, which assumes 32-bit addresses. On a 64-bit
                 // process this cast would truncate them.
-                var result = Caching_CUSTOM_AuthorizeDelegate((int)_tempStrPtr0, (int)_tempStrPtr1, size, expiration, (int)_tempStrPtr2);
-                return result;
+                return Caching_CUSTOM_AuthorizeDelegate((int)_tempStrPtr0, (int)_tempStrPtr1, size, expiration, (int)_tempStrPtr2);
             }
         }
 
@@ -117,8 +116,7 @@ namespace UnityEngineProxy
                 // The native side returns a GC handle, which is converted back to the managed
                 // operation object. The result stays as the native side reports it, so a call that
                 // creates no object returns whatever GCHandleToObject gives for that handle.
-                var result = WinRTBridge.GCHandledObjects.GCHandleToObject(Application_CUSTOM_LoadLevelAsyncDelegate((int)_tempStrPtr0, index, additive, mustCompleteNextFrame));
-                return result;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(Application_CUSTOM_LoadLevelAsyncDelegate((int)_tempStrPtr0, index, additive, mustCompleteNextFrame));
             }
         }
 
@@ -299,8 +297,7 @@ namespace UnityEngineProxy
             // The returned handle is resolved as a pinned array object, not through
             // GCHandleToObject. The native side therefore hands back an array handle, and this
             // wrapper relies on that being so.
-            var result = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(GameObject_CUSTOM_GetComponentsInternalDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : default(int), WinRTBridge.GCHandledObjects.ObjectToGCHandle(type), isGenericTypeArray, recursive, includeInactive));
-            return result;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(GameObject_CUSTOM_GetComponentsInternalDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : default(int), WinRTBridge.GCHandledObjects.ObjectToGCHandle(type), isGenericTypeArray, recursive, includeInactive));
         }
 
         public static unsafe bool NavMeshAgent_CUSTOM_INTERNAL_CALL_CalculatePathInternal(object self, int targetPosition, object path)

@@ -78,8 +78,7 @@ namespace WinRTBridge
                 // empty array is replaced with null.
                 if (mi.methodInfo.GetParameters().Count() == 0)
                     args = null;
-                var result = mi.methodInfo.Invoke(instance, args);
-                return result;
+                return mi.methodInfo.Invoke(instance, args);
             }
             catch (Exception e)
             {

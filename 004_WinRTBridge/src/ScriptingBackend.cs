@@ -96,8 +96,7 @@ namespace WinRTBridge
             LambdaExpression lambda = Expression.Lambda(typeof(ObjectActivator), newExp, param);
 
             //compile it		 
-            var compiled = (ObjectActivator)lambda.Compile();
-            return compiled;
+            return (ObjectActivator)lambda.Compile();
         }
 
         public object InstantiateScriptingObject(IScriptingClassWrapper classWrapper)
