@@ -183,8 +183,8 @@ namespace WinRTBridge
             try
             {
                 m_InvokeMethodDelegate = new FastCallInvokeDelegate(FastCallInvoke);
-                var funcPunter = System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(m_InvokeMethodDelegate);
-                return funcPunter.ToInt32();
+                var funcPointer = System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(m_InvokeMethodDelegate);
+                return funcPointer.ToInt32();
             }
             catch (Exception e)
             {
